@@ -51,5 +51,28 @@ namespace GalviVia
         public static readonly float DifferentialPressureMapShiftMaximum = 4;
 
         public const int DifferentialPressureMapValuesCount = 8;
+
+        /// <summary>
+        /// Map breakpoints on the injection-time axis (11 Y points); the map itself has one more
+        /// cell, for the open-ended part past the last breakpoint.
+        /// </summary>
+        public const int MapSizeWithoutOutside = 11;
+
+        public const int MapSizeWithInside = MapsYSize;
+
+        /// <summary>
+        /// Indices into imageListClips: Tank0..Tank4 at 0..4 (level 0 to 100%), then Blank and
+        /// DiodeTest1..5 (the panel diodes).
+        /// </summary>
+        public enum ImageList
+        {
+            IMAGE_GAUGE_0 = 0,
+            IMAGE_GAUGE_25 = 1,
+            IMAGE_GAUGE_50 = 2,
+            IMAGE_GAUGE_75 = 3,
+            IMAGE_GAUGE_100 = 4,
+            IMAGE_BUTTON_RED_ON = 6,
+            IMAGE_BUTTON_YELLOW_ON = 7
+        }
     }
 }

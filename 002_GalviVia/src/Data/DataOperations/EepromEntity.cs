@@ -5,6 +5,7 @@ using GalviVia.Data.DataStructures;
 using GalviVia.Data.ECUCharacteristics;
 using GalviVia.Data.Injectors;
 using GalviVia.Data.LevelSensors;
+using InjectorState = TorriRia.State;
 
 // ReSharper disable ConvertToAutoProperty
 // ReSharper disable ConvertPropertyToExpressionBody
@@ -672,7 +673,7 @@ namespace GalviVia.Data.DataOperations
         {
             set
             {
-                _dataStructure._BG = (BG)value;
+                _dataStructure._BG = (BGV)value;
                 SaveEepromData("_BG", value, 0);
             }
         }
@@ -684,7 +685,7 @@ namespace GalviVia.Data.DataOperations
         {
             get
             {
-                return Convert.ToBoolean(_dataStructure._BG & DataStructures.BG.Auto);
+                return Convert.ToBoolean(_dataStructure._BG & BGV.AUTO);
             }
             set
             {
@@ -695,11 +696,11 @@ namespace GalviVia.Data.DataOperations
 
                 if (value)
                 {
-                    _dataStructure._BG |= DataStructures.BG.Auto;
+                    _dataStructure._BG |= BGV.AUTO;
                 }
                 else
                 {
-                    _dataStructure._BG &= ~DataStructures.BG.Auto;
+                    _dataStructure._BG &= ~BGV.AUTO;
                 }
             }
         }
@@ -711,7 +712,7 @@ namespace GalviVia.Data.DataOperations
         {
             get
             {
-                return Convert.ToBoolean(_dataStructure._BG & DataStructures.BG.Petrol);
+                return Convert.ToBoolean(_dataStructure._BG & BGV.PETROL);
             }
             set
             {
@@ -722,11 +723,11 @@ namespace GalviVia.Data.DataOperations
 
                 if (value)
                 {
-                    _dataStructure._BG |= DataStructures.BG.Petrol;
+                    _dataStructure._BG |= BGV.PETROL;
                 }
                 else
                 {
-                    _dataStructure._BG &= ~DataStructures.BG.Petrol;
+                    _dataStructure._BG &= ~BGV.PETROL;
                 }
             }
         }
@@ -738,7 +739,7 @@ namespace GalviVia.Data.DataOperations
         {
             get
             {
-                return Convert.ToBoolean(_dataStructure._BG & DataStructures.BG.Lpg);
+                return Convert.ToBoolean(_dataStructure._BG & BGV.LPG);
             }
             set
             {
@@ -749,11 +750,11 @@ namespace GalviVia.Data.DataOperations
 
                 if (value)
                 {
-                    _dataStructure._BG |= DataStructures.BG.Lpg;
+                    _dataStructure._BG |= BGV.LPG;
                 }
                 else
                 {
-                    _dataStructure._BG &= ~DataStructures.BG.Lpg;
+                    _dataStructure._BG &= ~BGV.LPG;
                 }
             }
         }

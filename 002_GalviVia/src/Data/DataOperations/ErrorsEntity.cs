@@ -25,7 +25,7 @@ namespace GalviVia.Data.DataOperations
                 byte* p_helpBuffer = p_buffer;
                 for (int i = 0; i < _bytesToRead - 4; i++)
                 {
-                    *p_helpBuffer++ = _readBuffer[_bytesToRead - 3 - i];
+                    *p_helpBuffer++ = _readBuffer[(int)_bytesToRead - 3 - i];
                 }
             }
         }

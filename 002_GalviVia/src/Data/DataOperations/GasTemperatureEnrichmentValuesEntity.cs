@@ -5,7 +5,6 @@ using System.Threading;
 using GalviVia.Properties;
 using GalviVia.AppDiagnostics;
 using GalviVia.Data.DataStructures;
-using GalviVia.Data.OBD.Structures;
 
 namespace GalviVia.Data.DataOperations
 {

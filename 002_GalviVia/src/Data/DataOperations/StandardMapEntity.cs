@@ -31,7 +31,7 @@ namespace GalviVia.Data.DataOperations
                     // cell 11 takes _readBuffer[2], so the first two bytes and the last two are
                     // skipped.
                     for (int i = 0; i < _bytesToRead - 4; i++)
-                        *tmp++ = _readBuffer[_bytesToRead - 3 - i];
+                        *tmp++ = _readBuffer[(int)_bytesToRead - 3 - i];
                 }
             }
 

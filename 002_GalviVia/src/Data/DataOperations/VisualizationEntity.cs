@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using GalviVia.Data.DataStructures;
 using GalviVia.Data.Errors;
 using GalviVia.AppDiagnostics;
+using InjectorState = TorriRia.State;
 
 namespace GalviVia.Data.DataOperations
 {

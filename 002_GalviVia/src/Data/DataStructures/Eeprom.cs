@@ -23,10 +23,10 @@ namespace GalviVia.Data.DataStructures
         [FieldOffset( 0 )]
         public short          FirstKomEep;
         /// <summary>
-        /// Two-byte BG value; its BGRed property combines both bytes into one number.
+        /// Working mode bits (AUTO, PETROL, LPG), the same word as Visualization._BG.
         /// </summary>
         [FieldOffset( 2 )]
-        public BG _BG;
+        public BGV _BG;
         /// <summary>
         /// The six installation flag words occupy consecutive 16-bit slots from offset 4 to 15.
         /// Each one is a UInt16 enum, so each fills exactly its two bytes.
@@ -276,7 +276,20 @@ namespace GalviVia.Data.DataStructures
             /// </summary>
             VacuumMapping                         = ( 1 << 12 ),
             UzywajKorektCisnieniaRoznicowego      = ( 1 << 13 ), //0x2000   
-            RichReducer                           = ( 1 << 14 )  //0x4000
+            RichReducer                           = ( 1 << 14 ),  //0x4000
+            /// <summary>
+            /// The names EepromEntity uses for the bits above.
+            /// </summary>
+            Pd = POD,
+            Sport = SPORT,
+            ColdEn = ColdInjectorEn,
+            SportOn = MaxRpmON,
+            MioEsEn = PsysRedPresent,
+            KompSelf = MapSelfCtrl,
+            RpmEn = MinRpmON,
+            ObdLast = OBD_DATA_LAST,
+            VacuumMap = VacuumMapping,
+            GazB = RichReducer
         };
         /// <summary>
         /// Bit flags for the word at offset 6. All 16 bits are defined.
@@ -304,7 +317,10 @@ namespace GalviVia.Data.DataStructures
             WylOdWtr 		    = ( 1 << 12 ),     // 0x1000
             CzTr			    = ( 1 << 13 ),      //0x2000
             TURBO	            =( 1 << 14 ),
-            CNG                 = (1<<15)
+            CNG                 = (1<<15),
+            BuzzOff = BUZZ_OFF,
+            MapNoMap = MAP,
+            Turbo = TURBO
         };
 
         /// <summary>
@@ -332,6 +348,9 @@ namespace GalviVia.Data.DataStructures
             PowrotNaAutoPoErrorze           = ( 1 << 11 ),   //0x0800 Powrot na AUTO po wystapieniu Bledu
             MinRpmZaworyOn 		            = ( 1 << 12),    //0x1000
             RezerwaBezEzaw 		            = ( 1 << 13),    //0x2000   
+            Mazda = MAZDA,
+            OnLpg = OdpalanieNaGazie,
+            RpmPower768 = RPM_POWER
         };
         /// <summary>
         /// Bit flags for the word at offset 10.
@@ -351,7 +370,9 @@ namespace GalviVia.Data.DataStructures
             /// </summary>
             ObdTyp = ( ObdTyp1 | ObdTyp2 | ObdTyp3 | ObdTyp4 | ObdTyp5 ),
             ObdEn                    = ( 1 << 6 ),
-            ObdAutoEn              = (1<<7)
+            ObdAutoEn              = (1<<7),
+            TxtSaved = TXT_SAVED,
+            ObdTyp62 = ObdTyp
         }
         /// <summary>
         /// Bit flags for the word at offset 12.
@@ -374,7 +395,9 @@ namespace GalviVia.Data.DataStructures
             ALGO_8 = ( 1 << 7 ),
             MaxInjOff = ( 1 << 8 ),
             Service = ( 1 << 9 ),
-            Lubrication = ( 1 << 10 )
+            Lubrication = ( 1 << 10 ),
+            PompaPb = PetrolPump,
+            Smarowanie = Lubrication
         };
         /// <summary>
         /// Bit flags for the word at offset 14.

@@ -16,6 +16,8 @@ namespace GalviVia.Data.DataStructures
         Off7 = ( 1 << 6 ), //0x40
         Off8 = ( 1 << 7 ), //0x80
         CorrOnSelectedInj = ( 1 << 8 ), // Korekta kat wtrysku dla wybranego(ych) off
-        ExtraInjFiltering = ( 1 << 9 )    // Filtracja
+        ExtraInjFiltering = ( 1 << 9 ),    // Filtracja
+        Off9 = CorrOnSelectedInj,
+        Off11 = ExtraInjFiltering
     }
 }

@@ -16,7 +16,7 @@ namespace GalviVia.Data.Errors
         /// </summary>
         protected int injectorNo = -1;
         ResourceManager resource =
-                new ResourceManager(typeof(FormMain));
+                new ResourceManager("GalviVia.FormMain", typeof(Error).Assembly);
 
         public Error()
         {

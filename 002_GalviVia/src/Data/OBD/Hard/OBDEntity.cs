@@ -110,6 +110,101 @@ namespace GalviVia.Data.OBD.Hard
         }
 
         /// <summary>
+        /// Reads the controller's OBD buffer and tells whether RxKwp2000 holds a whole KWP2000
+        /// frame: a known format byte, the tester as target and a matching checksum.
+        /// </summary>
+        public bool VerifyFrameType()
+        {
+            GetAllData(true);
+            return frameType != ProtocolsConst.KWPFrameType.None;
+        }
+
+        /// <summary>
+        /// Unpacks the car's last frame from RxKwp2000 (RecCharsKwp2000 bytes, the last one the
+        /// checksum). The format byte gives the frame type: bits 7-6 set mean target and source
+        /// address bytes follow it, bits 5-0 are the data length, or 0 when a length byte follows
+        /// the header. A mode 01 reply (0x41, PID, data) goes to the PID one below the SAE
+        /// number, a mode 03 reply (0x43, codes) to ReadError, and a negative reply (0x7F) marks
+        /// the selected PID unsupported.
+        /// </summary>
+        private unsafe void RepackFrame()
+        {
+            byte[] frame;
+            lock (sync)
+            {
+                int count = Math.Min((int)dataStructure.RecCharsKwp2000, (int)ProtocolsConst.AllProtocols.FrameMaxLength);
+                frame = new byte[count];
+                fixed (byte* rx = dataStructure.RxKwp2000)
+                {
+                    for (int i = 0; i < count; i++)
+                    {
+                        frame[i] = rx[i];
+                    }
+                }
+            }
+
+            frameType = ProtocolsConst.KWPFrameType.None;
+            if (frame.Length < 3)
+            {
+                return;
+            }
+
+            byte[] withoutChecksum = frame.Take(frame.Length - 1).ToArray();
+            if (!CalculateChecksum(withoutChecksum, frame[frame.Length - 1], true))
+            {
+                return;
+            }
+
+            bool withAddresses = (withoutChecksum[0] & 0xC0) != 0;
+            int headerLength = withAddresses ? 3 : 1;
+            int dataLength = withoutChecksum[0] & 0x3F;
+            bool withLengthByte = dataLength == 0;
+            if (withLengthByte)
+            {
+                if (withoutChecksum.Length <= headerLength)
+                {
+                    return;
+                }
+                dataLength = withoutChecksum[headerLength];
+                headerLength++;
+            }
+            if (dataLength == 0 || headerLength + dataLength != withoutChecksum.Length ||
+                (withAddresses && withoutChecksum[1] != ProtocolsConst.AllProtocols.Target))
+            {
+                return;
+            }
+
+            if (withAddresses)
+            {
+                frameType = withLengthByte ? ProtocolsConst.KWPFrameType.LongWithLengthByte : ProtocolsConst.KWPFrameType.LongWithoutLengthByte;
+            }
+            else
+            {
+                frameType = withLengthByte ? ProtocolsConst.KWPFrameType.ShortWithLengthByte : ProtocolsConst.KWPFrameType.ShortWithoutLengthByte;
+            }
+
+            byte[] data = withoutChecksum.Skip(headerLength).ToArray();
+            if (data[0] == ProtocolsConst.AllProtocols.CorrectPidDataReceived && data.Length > 2)
+            {
+                PIDCode code = (PIDCode)(data[1] - 1);
+                if (pids.ContainsKey(code))
+                {
+                    pids[code].IsSupported = true;
+                    pids[code].AddData(data.Skip(2).ToArray());
+                }
+            }
+            else if (data[0] == ProtocolsConst.AllProtocols.CorrectErrorsDataReceived && data.Length > 1)
+            {
+                pids[PIDCode.ReadError].IsSupported = true;
+                pids[PIDCode.ReadError].AddData(data.Skip(1).ToArray());
+            }
+            else if (data[0] == ProtocolsConst.AllProtocols.ErrorReceived && pids.ContainsKey(actualPidSelected))
+            {
+                pids[actualPidSelected].IsSupported = false;
+            }
+        }
+
+        /// <summary>
         /// Copies the reply into dataStructure in reverse order, under the sync lock. Index
         /// readBuffer.Count - 3 lands first and index 1 lands last; index 0 and the final two bytes
         /// are skipped.

@@ -395,15 +395,15 @@ namespace GalviVia.Data.OBD.Interface
                             SetReadyToReadPIDs(readyToReadPIDs);
                             SetMarkedPIDs(readingPIDs);
 
-                            return protocolConnectionState = ProtocolConnectionState.Connected;
+                            return protocolConnectionState = ProtocolConnectionState.ConnectionOk;
                         }
                     case 0x21:
                         {
-                            return protocolConnectionState = ProtocolConnectionState.Initialization;
+                            return protocolConnectionState = ProtocolConnectionState.WaitingForConnection;
                         }
                     case 0x22:
                         {
-                            return protocolConnectionState = ProtocolConnectionState.Error;
+                            return protocolConnectionState = ProtocolConnectionState.ConnectionError;
                         }
                 }
             }
