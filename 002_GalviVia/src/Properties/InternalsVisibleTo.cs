@@ -1,0 +1,4 @@
+using System.Runtime.CompilerServices;
+
+// The tests reach the internal hard OBD entity the way FormMain does.
+[assembly: InternalsVisibleTo("GalviVia.Tests")]
