@@ -50,7 +50,7 @@ namespace GalviVia.Tests.Data
 
             eeprom.MaxInj = 12.5f;
 
-            Assert.Equal(48000, Word(eeprom, 19));
+            Assert.Equal(24000, Word(eeprom, 19));
             Assert.Equal(12.5f, eeprom.MaxInj);
         }
 

@@ -48,6 +48,8 @@ namespace GalviVia.Chart
             using (SolidBrush unitBrush = new SolidBrush(axis.UnitFontColor))
             {
                 gridPen.DashStyle = DashStyle.Dash;
+                // A label that would overlap the previous one is left out.
+                float lastLabelRight = float.MinValue;
                 foreach (float x in GetUnitValues(true))
                 {
                     float px = axis.ScaleValueToAxis(x, true, plotArea);
@@ -58,7 +60,11 @@ namespace GalviVia.Chart
                         string label = axis.DrawInfinityPoint && x == axis.InfinityPoint ? "\u221E" : x.ToString(axis.XUnitDisplayFormat);
                         SizeF size = g.MeasureString(label, axis.UnitFont);
                         float py = plotArea.Bottom + size.Height <= chartArea.Bottom ? plotArea.Bottom : plotArea.Bottom - size.Height;
-                        g.DrawString(label, axis.UnitFont, unitBrush, px - size.Width / 2, py);
+                        if (px - size.Width / 2 > lastLabelRight)
+                        {
+                            g.DrawString(label, axis.UnitFont, unitBrush, px - size.Width / 2, py);
+                            lastLabelRight = px + size.Width / 2;
+                        }
                     }
                 }
                 foreach (float y in GetUnitValues(false))

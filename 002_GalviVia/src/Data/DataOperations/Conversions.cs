@@ -11,9 +11,16 @@ namespace GalviVia.Data.DataOperations
     public static class Conversions
     {
         /// <summary>
-        /// Injection times count timer ticks of 1/3840 ms: a stored 0xFE80 (-384) is -0.1 ms.
+        /// Injection times count timer ticks of 1/1920 ms, so a word reaches 34 ms: the callers
+        /// take times up to 30 ms (UnderpressureMap) and filter limits up to 20 ms.
         /// </summary>
-        private const float TicksPerMilisecond = 3840f;
+        private const float TicksPerMilisecond = 1920f;
+
+        /// <summary>
+        /// Signed time shifts count half ticks: the stored 0xFE80 (-384) that the comment on
+        /// przesuniecie_G2 reads as -0.1 ms.
+        /// </summary>
+        private const float HalfTicksPerMilisecond = 2 * TicksPerMilisecond;
 
         /// <summary>
         /// Analog inputs are 10-bit conversions of 0 to 5 V.
@@ -38,12 +45,12 @@ namespace GalviVia.Data.DataOperations
 
         public static float SignedIntToMiliseconds(short value)
         {
-            return value / TicksPerMilisecond;
+            return value / HalfTicksPerMilisecond;
         }
 
         public static short MilisecondsToSignedInt(float value)
         {
-            return (short)Math.Max(short.MinValue, Math.Min(short.MaxValue, Math.Round(value * TicksPerMilisecond)));
+            return (short)Math.Max(short.MinValue, Math.Min(short.MaxValue, Math.Round(value * HalfTicksPerMilisecond)));
         }
 
         /// <summary>
