@@ -90,12 +90,13 @@ namespace EcuStandIn
             w[49] = Ms(25);         // MaxPetInj
             w[50] = 30;             // SwitchOnTime
             w[54] = 6000;           // MaxRpm
-            w[57] = Ms(5);          // FiltrInj
+            w[57] = Ms(1.5);        // FiltrInj
+            w[58] = Ms(1);          // FILdT
             w[59] = 2000;           // FildTRpm
             w[60] = Ms(2);          // FiLinTime
             w[61] = 1;              // level sensor
             w[62] = 2;              // injector type
-            w[64] = 10;             // PetrolInjectorWorkTime (x100 ms)
+            w[64] = 5;              // PetrolInjectorWorkTime (x100 ms)
             w[65] = 30;             // LubricationRepeatingTime
             w[69] = 1;              // Lambda1 type
             w[74] = 600;            // MinRpm
