@@ -31,7 +31,10 @@ namespace EcuStandIn
             var ecu = new Ecu();
             new Thread(() => ReadCommands(ecu)) { IsBackground = true }.Start();
             using (var port = new FileStream(args[0], FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1))
+            {
+                Console.Error.WriteLine("ecu: serving " + args[0]);
                 Serve(port, ecu);
+            }
             return 0;
         }
 
