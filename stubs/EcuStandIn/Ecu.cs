@@ -262,12 +262,18 @@ namespace EcuStandIn
         }
 
         /// <summary>
-        /// Settings take effect from RAM; a write of _BG also sets the fuel mode.
+        /// Settings take effect from RAM; a write of _BG also sets the fuel mode, and writes of
+        /// the work-time words set the counters.
         /// </summary>
         void Learn(int cell)
         {
             if (cell == 1)
                 Mode(ram[1] & 0x1C0);
+            if (cell >= 45 && cell <= 48)
+            {
+                petrolSeconds = ram[45] * 32767.0 + ram[46];
+                gasSeconds = ram[47] * 32767.0 + ram[48];
+            }
         }
 
         void Mode(int bits)
