@@ -1,8 +1,9 @@
 // Stand-in for the ECU device: the state it keeps and the answers it gives. Not the device: a
 // plain model made from what the program sends and parses, so that the program's own code runs.
 //
-// Raw units this stand-in uses where the program's frames carry no unit: times in 4 us ticks
-// (250 per ms), pressures in mbar, rpm as rpm, voltages in mV, temperatures in degrees C.
+// Raw units, as the program's Conversions reads them: times in ticks of 1/3840 ms, rpm in steps
+// of 16 rpm (ignition kind 0), pressures and lambda voltages in 5 V / 1023 steps (1 V = 1 bar),
+// manifold pressure as 5 * raw / 2046 + 0.1 bar, temperatures in degrees C.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -14,7 +15,7 @@ namespace EcuStandIn
         const byte HardwareId = 0x46;      // 4 injectors, Sequel
         const byte SoftwareId = 60;
         const int Cylinders = HardwareId >> 4;
-        const int TicksPerMs = 250;
+        const double TicksPerMs = 3840;
         const byte CarProtocol = 7;         // the adapter's KWP 2000 fast; hard-OBD type 0
         const string Vin = "ZZZSTANDIN0000001";
 
@@ -47,7 +48,7 @@ namespace EcuStandIn
         bool gasWanted = true;
         ushort emulators, injectorsOff;     // last 'n' and 'O' words
         readonly double[] injectorTestUntil = new double[9];
-        double rpm = 800, reducerTemp = 76, gasTemp = 34, pressure = 1100, level = 1800;
+        double rpm = 800, reducerTemp = 76, gasTemp = 34, pressure = 1.1, level = 1800;
         static readonly Stopwatch clock = Stopwatch.StartNew();
         double lastTick;
         double petrolSeconds = 432000, gasSeconds = 2880000;
@@ -74,35 +75,35 @@ namespace EcuStandIn
             w[15] = Ms(2.6);        // MinLPGinj
             w[17] = 33 * 15;        // PWM_MOD
             w[18] = Ms(3.5);        // OPEN_Time
-            w[19] = Ms(35);         // MaxInj
+            w[19] = Ms(17);         // MaxInj
             w[20] = Ms(1);          // MinInj
-            w[21] = 500; w[22] = 2500;  // Min_Pres, Max_Pres
+            w[21] = Bar(0.5); w[22] = Bar(2.5);   // Min_Pres, Max_Pres
             w[23] = 100;            // LPG_COR (+100)
             w[24] = Ms(1.9);        // ON_DELAY
-            w[25] = 1500;           // rpm_switch
+            w[25] = Rpm(1500);      // rpm_switch
             w[27] = 2000;           // Delay_PSYS_LPG (ms)
-            w[28] = 2500;           // PSYS_HIGH_OFF
-            w[29] = 700;            // PSYS_LOW_OFF
+            w[28] = Bar(2.5);       // PSYS_HIGH_OFF
+            w[29] = Bar(0.7);       // PSYS_LOW_OFF
             w[31] = 50;             // Del_PSYS_LOW (x10 ms)
-            w[34] = 600;            // PsysBeep
+            w[34] = Bar(0.6);       // PsysBeep
             w[40] = 500; w[41] = 1000; w[42] = 1500; w[43] = 2000;   // level thresholds
             w[44] = 1000;           // RezRefTime
-            w[49] = Ms(25);         // MaxPetInj
+            w[49] = Ms(15);         // MaxPetInj
             w[50] = 30;             // SwitchOnTime
-            w[54] = 6000;           // MaxRpm
+            w[54] = Rpm(6000);      // MaxRpm
             w[57] = Ms(1.5);        // FiltrInj
             w[58] = Ms(1);          // FILdT
-            w[59] = 2000;           // FildTRpm
+            w[59] = Rpm(2000);      // FildTRpm
             w[60] = Ms(2);          // FiLinTime
             w[61] = 1;              // level sensor
             w[62] = 2;              // injector type
             w[64] = 5;              // PetrolInjectorWorkTime (x100 ms)
             w[65] = 30;             // LubricationRepeatingTime
             w[69] = 1;              // Lambda1 type
-            w[74] = 600;            // MinRpm
+            w[74] = Rpm(600);       // MinRpm
             w[76] = 0x050A;         // OBDKOR: low 5, high 10
-            w[78] = 1100;           // PressureOnIdle
-            w[79] = 500;            // MinRpmBack
+            w[78] = Bar(1.1);       // PressureOnIdle
+            w[79] = Rpm(500);       // MinRpmBack
             w[85] = 24;             // LiczZgInj
             w[87] = 11;             // NumerRamki: rpm
             w[102] = (ushort)(20 | Cylinders << 6 | 15 << 9);   // year, cylinders, day
@@ -110,11 +111,11 @@ namespace EcuStandIn
             SetWorkTime(w);
             Array.Copy(w, ram, 128);
 
-            short[] second = { 700, 200, 20, -20, 5, 5, 10, 10, (short)Ms(2), (short)Ms(20), 800, 4500, 0, 0, 0, 0 };
+            short[] second = { 700, 200, 20, -20, 5, 5, 10, 10, (short)Ms(2), (short)Ms(15), (short)Rpm(800), (short)Rpm(4500), 0, 0, 0, 0 };
             for (int i = 0; i < 16; i++)
                 eeprom2[i] = (ushort)second[i];
             for (int i = 0; i < 6; i++)
-                mapPoints[i] = (ushort)(1000 * (i + 1));
+                mapPoints[i] = Rpm(1000 * (i + 1));
             for (int i = 0; i < 11; i++)
                 mapPoints[6 + i] = Ms(2 + i);
             byte[] map = { 108, 110, 112, 112, 110, 108, 106, 105, 104, 104, 103, 102 };
@@ -125,7 +126,11 @@ namespace EcuStandIn
             Array.Copy(points, gasTempPoints, 5);
             Array.Copy(values, gasTempValues, 6);
             for (int i = 0; i < 8; i++)
+            {
                 differentialMap[i] = (byte)(2 * i);
+                differentialMap[8 + 2 * i] = (byte)(500 * i);
+                differentialMap[9 + 2 * i] = (byte)(500 * i >> 8);
+            }
 
             errorLog.Add(new KeyValuePair<byte, int>(9, (int)lifeMinutes - 20160));
             errorLog.Add(new KeyValuePair<byte, int>(1, (int)lifeMinutes - 2880));
@@ -135,7 +140,22 @@ namespace EcuStandIn
 
         static ushort Ms(double ms)
         {
-            return (ushort)Math.Round(ms * TicksPerMs);
+            return (ushort)Math.Min(ushort.MaxValue, Math.Round(ms * TicksPerMs));
+        }
+
+        static ushort Rpm(double rpm)
+        {
+            return (ushort)Math.Round(rpm / 16);
+        }
+
+        static ushort Bar(double bar)
+        {
+            return (ushort)Math.Max(0, Math.Round(bar * 1023 / 5));
+        }
+
+        static ushort Manifold(double bar)
+        {
+            return (ushort)Math.Round((bar - 0.1) * 2046 / 5);
         }
 
         /// <summary>
@@ -225,10 +245,16 @@ namespace EcuStandIn
                 case '!': if (cell < 12) standardMap[cell] = f[3]; break;
                 case '%': if (cell < 5) gasTempPoints[cell] = f[3]; break;
                 case '^': if (cell < 6) gasTempValues[cell] = f[3]; break;
-                case ']':
-                case '_': if (cell < 17) mapPoints[cell] = (ushort)value; break;
+                case ']': if (cell < 17) mapPoints[cell] = (ushort)value; break;
+                case '_':
+                    if (cell < 17) mapPoints[cell] = (ushort)value;
+                    else if (cell < 17 + 84) advancedMap[cell - 17] = f[3];
+                    break;
                 case 'F': if (cell < 84) advancedMap[cell] = f[3]; break;
-                case '(': if (cell < 24) differentialMap[cell] = f[3]; break;
+                case '(':
+                    if (cell < 8) differentialMap[cell] = f[3];
+                    else if (cell < 16) { differentialMap[2 * cell - 8] = f[3]; differentialMap[2 * cell - 7] = f[2]; }
+                    break;
                 case 'X': errorLog.Clear(); break;
                 case 'c': Array.Clear(gasVacuumMap, 0, 128); break;
                 case 'C': Array.Clear(petrolVacuumMap, 0, 128); break;
@@ -358,7 +384,7 @@ namespace EcuStandIn
             gasTemp += ((engine == Engine.Stopped ? 25 : 35) - gasTemp) * Math.Min(1, dt / 120);
 
             int mode = ram[1] & 0x1C0;
-            if (engine != Engine.Stopped && rpm >= ram[25] && reducerTemp >= (short)ram[13])
+            if (engine != Engine.Stopped && rpm >= ram[25] * 16 >> Math.Min((int)ram[32], 15) && reducerTemp >= (short)ram[13])
                 gasLatched = true;
             bool want = engine != Engine.Stopped && (mode == 0x100 || mode == 0x40 && gasLatched);
             if (want && !gasWanted)
@@ -366,7 +392,7 @@ namespace EcuStandIn
             gasWanted = want;
 
             bool valves = OnGas || (emulators & 0x100) != 0;
-            double targetPressure = valves ? (engine == Engine.Running ? 1250 : 1100) : 0;
+            double targetPressure = valves ? (engine == Engine.Running ? 1.25 : 1.1) : 0;
             pressure += (targetPressure - pressure) * Math.Min(1, dt * 3);
             if (OnGas)
                 level = Math.Max(300, level - dt * 0.05);
@@ -389,7 +415,7 @@ namespace EcuStandIn
 
         double Vacuum
         {
-            get { return engine == Engine.Stopped ? 1000 : engine == Engine.Idle ? 350 : 600 + rpm / 20; }
+            get { return engine == Engine.Stopped ? 1.0 : engine == Engine.Idle ? 0.35 : 0.6 + rpm / 20000; }
         }
 
         /// <summary>
@@ -399,7 +425,7 @@ namespace EcuStandIn
         {
             int slot = (int)(Now * 2) % 64;
             map[slot] = Ms(PetrolMs);
-            map[64 + slot] = (ushort)Vacuum;
+            map[64 + slot] = Manifold(Vacuum);
         }
 
         bool InjectorOnGas(int i)
@@ -417,7 +443,7 @@ namespace EcuStandIn
                 v[i] = Ms(petrol);
                 bool test = now < injectorTestUntil[i];
                 if (InjectorOnGas(i) && (injectorsOff & 1 << i) == 0 || test)
-                    v[8 + i] = Ms(test ? 5 : petrol * (1 + slope) + ram[18] / (double)TicksPerMs / 3);
+                    v[8 + i] = Ms(test ? 5 : petrol * (1 + slope) + ram[18] / TicksPerMs / 3);
                 if (InjectorOnGas(i) || test)
                     hard |= (ushort)(1 << i);
             }
@@ -432,14 +458,14 @@ namespace EcuStandIn
                     relays |= (ushort)(1 << pair);
             if (valves)
                 relays |= 0x30;
-            double lambda = engine == Engine.Stopped ? 450 : 450 + 380 * Math.Sin(now * 4);
-            v[17] = (ushort)rpm;
+            double lambda = engine == Engine.Stopped ? 0.45 : 0.45 + 0.38 * Math.Sin(now * 4);
+            v[17] = (ushort)Math.Min(ushort.MaxValue, Math.Round(rpm * (1 << Math.Min((int)ram[32], 15)) / 16));
             v[18] = (ushort)(short)Math.Round(reducerTemp);
             v[19] = (ushort)(short)Math.Round(gasTemp);
             v[21] = (ushort)level;
-            v[22] = (ushort)(pressure + (pressure > 0 ? random.Next(-20, 21) : 0));
-            v[24] = (ushort)lambda;
-            v[25] = (ushort)(Vacuum + random.Next(-10, 11));
+            v[22] = Bar(pressure + (pressure > 0 ? random.Next(-20, 21) / 1000.0 : 0));
+            v[24] = Bar(lambda);
+            v[25] = Manifold(Vacuum + random.Next(-10, 11) / 1000.0);
             v[27] = History();
             v[28] = injectorsOff;
             v[30] = relays;
@@ -448,7 +474,7 @@ namespace EcuStandIn
             v[34] = (ushort)(ram[1] & 0x1C0);
             v[35] = (ushort)(short)Math.Round(Stft);
             v[36] = (ushort)(short)Math.Round(Ltft);
-            v[37] = (ushort)Math.Max(0, pressure - 20);
+            v[37] = (ushort)Math.Max(0, pressure * 1000 - 20);
             v[38] = emulators;
             v[40] = ram[13];
             return v;
@@ -516,7 +542,7 @@ namespace EcuStandIn
                 case 5: return new[] { (byte)(88 + 40) };
                 case 6: return new[] { Trim(Stft) };
                 case 7: return new[] { Trim(Ltft) };
-                case 11: return new[] { (byte)(Vacuum / 10) };
+                case 11: return new[] { (byte)(Vacuum * 100) };
                 case 12: return new[] { (byte)(r >> 8), (byte)r };
                 case 13: return new[] { (byte)(engine == Engine.Running ? 50 : 0) };
                 case 14: return new[] { (byte)((engine == Engine.Running ? 25 : 10) * 2 + 128) };
@@ -526,7 +552,7 @@ namespace EcuStandIn
                     return new[] { (byte)(maf >> 8), (byte)maf };
                 case 17: return new[] { (byte)((engine == Engine.Running ? 30 : 12) * 255 / 100) };
                 case 19: return new byte[] { 0x03 };
-                case 20: return new[] { (byte)(engine == Engine.Stopped ? 90 : (450 + 380 * Math.Sin(Now * 4)) / 5), Trim(Stft) };
+                case 20: return new[] { (byte)(engine == Engine.Stopped ? 90 : (0.45 + 0.38 * Math.Sin(Now * 4)) * 200), Trim(Stft) };
                 case 21: return new[] { (byte)(700 / 5), (byte)0xFF };
             }
             return null;
@@ -594,7 +620,7 @@ namespace EcuStandIn
                     if (argument == 0x22)
                     {
                         // bar = 5 * BR / 2046 + 0.1, without the '%' terminator.
-                        int br = (int)Math.Round((Vacuum / 1000.0 - 0.1) * 2046 / 5), vs = (int)(Vacuum * 4);
+                        int br = Manifold(Vacuum), vs = Bar(Vacuum);
                         var u = new byte[] { (byte)'R', 4, (byte)(vs >> 8), (byte)vs, (byte)(br >> 8), (byte)br, 0 };
                         u[6] = (byte)(0x1A + u[0] + u[1] + u[2] + u[3] + u[4] + u[5]);
                         return u;
