@@ -28,7 +28,7 @@ namespace EcuStandIn
         readonly ushort[] eeprom2 = new ushort[16];
         readonly ushort[] mapPoints = new ushort[17];      // 6 rpm points, 11 injection-time points
         readonly byte[] standardMap = new byte[12];         // enrichment + 100
-        readonly byte[] advancedMap = new byte[84];         // 12 x 7, signed enrichment
+        readonly byte[] advancedMap = new byte[84];         // 12 rows x 7 rpm columns, enrichment + 100
         readonly byte[] gasTempPoints = new byte[5];
         readonly byte[] gasTempValues = new byte[6];        // enrichment + 100
         readonly byte[] differentialMap = new byte[24];     // 8 enrichments, 8 shift words
@@ -121,8 +121,8 @@ namespace EcuStandIn
             byte[] map = { 108, 110, 112, 112, 110, 108, 106, 105, 104, 104, 103, 102 };
             Array.Copy(map, standardMap, 12);
             for (int i = 0; i < 84; i++)
-                advancedMap[i] = (byte)(map[i % 12] - 100);
-            byte[] points = { 0, 15, 30, 45, 60 }, values = { 110, 105, 102, 100, 98, 96 };
+                advancedMap[i] = map[i / 7];
+            byte[] points = { 0, 15, 30, 45, 60 }, values = { 110, 106, 104, 102, 101, 100 };
             Array.Copy(points, gasTempPoints, 5);
             Array.Copy(values, gasTempValues, 6);
             for (int i = 0; i < 8; i++)
@@ -217,7 +217,9 @@ namespace EcuStandIn
                 if (muted)
                     return null;
                 Tick();
-                return f.Length == 4 ? Adapter(f[0], f[1]) : Command(f);
+                byte[] reply = f.Length == 4 ? Adapter(f[0], f[1]) : Command(f);
+                Tick();
+                return reply;
             }
         }
 
