@@ -28,7 +28,7 @@ cleanup() {
 trap cleanup EXIT
 trap 'exit 130' INT TERM
 
-[ -L "$port" ] && rm -f "$port"
+[ -L "$port" ] && [ ! -e "$port" ] && rm -f "$port"   # a link left by an earlier run
 socat "pty,raw,echo=0,link=$port" "pty,raw,echo=0,link=$work/ecu" &
 pids+=($!)
 for _ in $(seq 50); do [ -e "$port" ] && [ -e "$work/ecu" ] && break; sleep 0.1; done
