@@ -361,11 +361,6 @@ namespace EcuStandIn
             get { return clock.Elapsed.TotalSeconds; }
         }
 
-        bool Ignition
-        {
-            get { return true; }
-        }
-
         bool OnGas
         {
             get { return gasWanted && Now - gasWantedAt >= 1.0; }
@@ -404,8 +399,7 @@ namespace EcuStandIn
                 if (OnGas) gasSeconds += dt; else petrolSeconds += dt;
                 SetWorkTime(ram);
             }
-            if (Ignition)
-                lifeMinutes += dt / 60;
+            lifeMinutes += dt / 60;
             if (engine != Engine.Stopped && (ram[2] & 0x1000) != 0)
                 Sample(OnGas ? gasVacuumMap : petrolVacuumMap);
         }
@@ -518,7 +512,7 @@ namespace EcuStandIn
                     hardConfig = config;
                     hardConfigAt = Now;
                 }
-                return Ignition && (ram[5] & 0x40) != 0 && (ram[5] & 0x3E) >> 1 == 0 && Now - hardConfigAt > 1.5;
+                return (ram[5] & 0x40) != 0 && (ram[5] & 0x3E) >> 1 == 0 && Now - hardConfigAt > 1.5;
             }
         }
 
