@@ -17,10 +17,6 @@ using GalviVia.Chart;
 using GalviVia.Data;
 using GalviVia.Data.DataOperations;
 using GalviVia.Data.OBD.Interface;
-using GalviVia.Data.OBD.Interface.CanFilter.ExtractedMessage;
-using GalviVia.Data.OBD.Lines;
-using GalviVia.Data.OBD.Protocol;
-using GalviVia.Data.OBD.Protocol.ExtractedMessage;
 
 using DevExpress.XtraGauges.Base;
 using DevExpress.XtraGauges.Core.Base;
@@ -28,12 +24,7 @@ using DevExpress.XtraGauges.Core.Model;
 using DevExpress.XtraGauges.Core.Presets;
 using DevExpress.XtraGauges.Win;
 
-using GalviVia.About;
-using GalviVia.Data.InterfaceFileMenager;
-using GalviVia.Data.InterfaceFileMenager.FileManagerClients;
 using GalviVia.Forms;
-using GalviVia.Logs;
-using GalviVia.OthersForms;
 using GalviVia.Properties;
 
 namespace GalviVia

@@ -6,14 +6,9 @@ using System.Text;
 using System.Windows.Forms;
 using System.Threading;
 
-using GalviVia.Program.CommonTypesUtils;
 using GalviVia.Data.DataStructures;
 using GalviVia.Chart;
-using GalviVia.CommunicationInterface.CANGateway;
-using GalviVia.CommunicationInterface.ECUDriver;
-using GalviVia.Program;
 using GalviVia.Forms;
-using GalviVia.Data.Parameters;
 
 
 namespace GalviVia

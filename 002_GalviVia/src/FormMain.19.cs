@@ -12,7 +12,6 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using System.Resources;
 
-using Vista_DMR;
 using System.Security.Cryptography;
 
 namespace GalviVia

@@ -11,19 +11,17 @@ namespace GalviVia
     
 	using Data.ECUCharacteristics;
 	
-	using GalviVia.PublicUtilities;
 	using GalviVia.ApplicationThreads;
 	using GalviVia.Data.OBD.Interface;
 	using GalviVia.Chart;
 	using GalviVia.Communication;
 	using GalviVia.Communication.PortCommunication;
     using GalviVia.Data;
-	using GalviVia.Data.ECU;
 	using GalviVia.Properties;
 	using GalviVia.Data.OBD;
 	using GalviVia.Data.OBD.Hard;
 	
-	using SPI_Modbus.ModbusOperations;
+	using PIDCode = GalviVia.Data.OBD.Interface.PIDCode;
 	
 	public partial class FormMain : Form
 	{
@@ -125,7 +123,7 @@ namespace GalviVia
             FormSplashScreen.ShowSplashScreen();
 
             /** Dodane 28-11-2014 **/
-			hardOBD = new OBDEntity(
+			hardOBD = new Data.OBD.Hard.OBDEntity(
 				() => eeprom.ObdEn,
 				() => visualization.OBDCONNECT,
 				delegate() { eeprom.OBD_DATA_LAST = false; },

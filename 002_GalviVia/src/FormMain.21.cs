@@ -35,10 +35,6 @@ namespace GalviVia
 
         #region Hard OBD variables and objects
 
-        /// <summary>
-        /// Hard OBD data object
-        /// </summary>
-        private Data.OBD.Hard.OBDEntity hardOBD = null;
 
         #endregion // Hard OBD variables and objects
 

@@ -10,19 +10,11 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGauges.Core.Model;
 using GalviVia.Chart;
 using GalviVia.Data;
-using GalviVia.Data.Connection;
 using GalviVia.Data.DataOperations;
 using GalviVia.Data.DataStructures;
-using GalviVia.Data.DataTables;
 using GalviVia.Data.Errors;
-using GalviVia.Data.OBD.Command;
 using GalviVia.Data.OBD.Interface;
-using GalviVia.Data.OBD.PID;
-using GalviVia.Data.OBD.Response;
-using GalviVia.Data.OBD.Utility;
-using GalviVia.Data.StaticTypes;
 using GalviVia.Forms;
-using Parameter = GalviVia.Data.DataStructures.Parameter;
 
 #endregion
 
@@ -800,8 +792,8 @@ namespace GalviVia
         /// <param name="clear">Czy czyścić wszystkie kontrolki przed wstawieniem</param>
         /// <param name="column">Kolum</param>
         /// <param name="row">Wiersz</param>
-        private void InsertTableLayoutControl(TableLayoutPanel parent, Control control, bool clear, uint column,
-                                              uint row)
+        private void InsertTableLayoutControl(TableLayoutPanel parent, Control control, bool clear, uint column = 0,
+                                              uint row = 0)
         {
             // Bounds allow column == ColumnCount and row == RowCount, one past the last index.
             if (column > parent.ColumnCount || row > parent.RowCount)

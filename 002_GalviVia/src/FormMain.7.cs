@@ -11,6 +11,7 @@ using GalviVia.Data.OBD;
 using System.Resources;
 using GalviVia.Data.OBD.Interface;
 using GalviVia.Data.OBD.Hard;
+using PIDCode = GalviVia.Data.OBD.Interface.PIDCode;
 
 namespace GalviVia
 {

@@ -7,9 +7,7 @@ using System.Windows.Forms;
 using DevExpress.XtraGauges.Core.Model;
 using GalviVia;
 using GalviVia.Forms;
-using GalviVia.OBD;
 using GalviVia.Properties;
-using GalviVia.UserControls;
 using System.Collections.Generic;
 
 namespace GalviVia

@@ -6,15 +6,10 @@ using System.Security.Principal;
 using System.Windows.Forms;
 using GalviVia.Chart;
 using GalviVia.Data;
-using GalviVia.Data.Communications;
-using GalviVia.Data.Logger;
-using GalviVia.Data.MapFile;
 using GalviVia.Data.OBD;
 using GalviVia.Data.OBD.Hard;
 using GalviVia.Data.OBD.Interface;
-using GalviVia.Data.ProtocolPacket;
 using GalviVia.Forms;
-using GalviVia.Gauges;
 using PIDCode = GalviVia.Data.OBD.Interface.PIDCode;
 using Timer = System.Windows.Forms.Timer;
 
@@ -754,7 +749,7 @@ namespace GalviVia
             // Buzzer, valve and clip commands are sent together with the current emulation flag.
             FormDiagnostics.EnableBuzzer += delegate(bool enabled) { eeprom.EnableBuzzer(visualization.EnEmu, enabled); };
             FormDiagnostics.EnableValves += delegate(bool enabled) { eeprom.EnableValves(visualization.EnEmu, enabled); };
-            FormDiagnostics.ChangeClipsState += delegate(DataOperations.ClipsState newState) { eeprom.ChangeClipsState(visualization.EnEmu, newState); };
+            FormDiagnostics.ChangeClipsState += delegate(Data.DataOperations.ClipsState newState) { eeprom.ChangeClipsState(visualization.EnEmu, newState); };
             FormDiagnostics.ShowDialog();
 
             FormDiagnostics.Dispose();

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.Resources;
 using System.Reflection;
-using GalviVia.Data.EEPROM;
 using GalviVia.Forms;
 using GalviVia.Data.Errors;
 using GalviVia.Data.OBD.Interface;
@@ -14,8 +13,7 @@ using System.Drawing;
 using GalviVia.Data.OBD.Hard;
 using System.Drawing.Drawing2D;
 using DevExpress.XtraEditors;
-using GalviVia.Data.Emulator;
-using GalviVia.Data.StatusWire;
+using PIDCode = GalviVia.Data.OBD.Interface.PIDCode;
 
 namespace GalviVia
 {

@@ -43,7 +43,7 @@ namespace GalviVia.Forms
         /// <summary>
         /// Параметров датчика уровня.
         /// </summary>
-        LevelSensor customLevelSensor = null;
+        LevelSensor customLevelSensor;
 
         /// <summary>
         /// Скорость обновления значения.

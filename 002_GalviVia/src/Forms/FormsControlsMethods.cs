@@ -82,7 +82,7 @@ namespace GalviVia.Forms
         /// Zmienia stan verkhnich checkboxow w GroupBoxie na określony stan
         /// </summary>
         /// <param name="container">Kontener z checkboxami</param>
-        public static void ChangeCheckBoxesState(Control container, bool state)
+        public static void ChangeCheckBoxesState(this Control container, bool state)
         {
             for (int i = 0; i < container.Controls.Count; i++)
             {
@@ -110,7 +110,7 @@ namespace GalviVia.Forms
         /// </summary>
         /// <param name="container">Container z text boxami</param>
         /// <param name="textToSave">Tekst, ktory chcemy zachować</param>
-        public static void ClearTextBoxesText(Control container, string textToSave)
+        public static void ClearTextBoxesText(this Control container, string textToSave)
         {
             for (int i = 0; i < container.Controls.Count; i++)
             {
@@ -124,7 +124,7 @@ namespace GalviVia.Forms
             }
         }
         
-        public static void ClearTextBoxesText(Control container, string textToSave, List<TextBox> textBoxesToSkip)
+        public static void ClearTextBoxesText(this Control container, string textToSave, List<TextBox> textBoxesToSkip)
         {
             for (int i = 0; i < container.Controls.Count; i++)
             {
@@ -163,7 +163,7 @@ namespace GalviVia.Forms
         /// <param name="container">Container with controls to be changed</param>
         /// <param name="propertyName">Property name</param>
         /// <param name="value">Property new value</param>
-        public static void ChangeContainerControlsPropertyValues<T>(Control container, string propertyName, object value) where T : Control
+        public static void ChangeContainerControlsPropertyValues<T>(this Control container, string propertyName, object value) where T : Control
         {
             for (int i = 0; i < container.Controls.Count; i++)
             {
