@@ -15,6 +15,7 @@ using GalviVia.Data.DataStructures;
 using GalviVia.Data.Errors;
 using GalviVia.Data.OBD.Interface;
 using GalviVia.Forms;
+using InjectorState = TorriRia.State;
 
 #endregion
 

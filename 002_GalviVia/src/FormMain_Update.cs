@@ -523,18 +523,18 @@ namespace GalviVia
 					this.tableLayoutPanelInjectorsTimes.Controls["textBoxGasInjTime" + j].Text = string.Format("{0:F2}", visualization.GetInjectorTimeValue(j, false));
 					switch (visualization.CheckInjectorState(j))
 					{
-					case Dg.InjectorState.Off:
+					case TorriRia.State.Off:
 						// An injector that is off shows 0.00 instead of reading a petrol time.
 						this.tableLayoutPanelInjectorsTimes.Controls["textBoxPetrolInjTime" + j].Text = "0.00";
 						this.tableLayoutPanelInjectorsTimes.Controls["buttonSwitchInjector" + j].Text = "OFF";
 						this.tableLayoutPanelInjectorsTimes.Controls["buttonSwitchInjector" + j].ForeColor = Color.Black;
 						break;
-					case Dg.InjectorState.Petrol:
+					case TorriRia.State.Petrol:
 						this.tableLayoutPanelInjectorsTimes.Controls["textBoxPetrolInjTime" + j].Text = string.Format("{0:F2}", visualization.GetInjectorTimeValue(j, true));
 						this.tableLayoutPanelInjectorsTimes.Controls["buttonSwitchInjector" + j].Text = "PETROL";
 						this.tableLayoutPanelInjectorsTimes.Controls["buttonSwitchInjector" + j].ForeColor = Color.Red;
 						break;
-					case Dg.InjectorState.Gas:
+					case TorriRia.State.Gas:
 						this.tableLayoutPanelInjectorsTimes.Controls["textBoxPetrolInjTime" + j].Text = string.Format("{0:F2}", visualization.GetInjectorTimeValue(j, true));
 						this.tableLayoutPanelInjectorsTimes.Controls["buttonSwitchInjector" + j].Text = "GAS";
 						this.tableLayoutPanelInjectorsTimes.Controls["buttonSwitchInjector" + j].ForeColor = Color.Green;
