@@ -53,7 +53,7 @@ namespace GalviVia.Forms
             this.Controls.Add(buttons);
             this.Text = "Recording parameters";
             this.FormBorderStyle = FormBorderStyle.FixedToolWindow;
-            this.StartPosition = FormStartPosition.CenterParent;
+            this.StartPosition = FormStartPosition.CenterScreen;
             this.ClientSize = new Size(340, 70);
             // The controller data is polled every 100 ms, so frames are taken and replayed at that rate.
             timer.Interval = 100;
