@@ -101,7 +101,8 @@ namespace GalviVia.Forms
         private void AutodetectionBWCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             // A cancel or an exception thrown in DoWork both close with Cancel; OK means some port
-            // passed CheckPort.
+            // passed CheckPort. A Yes already set by the Demo button stays.
+            if (DialogResult == DialogResult.Yes) return;
             if ((e.Cancelled) || (e.Error != null))
             {
                 DialogResult = DialogResult.Cancel;
