@@ -21,7 +21,7 @@ namespace GalviVia.Tests.Data
         /// </summary>
         public static byte[] Reversed(byte[] header, byte[] image)
         {
-            byte[] payload = image.Reverse().ToArray();
+            byte[] payload = Enumerable.Reverse(image).ToArray();
             byte sum = 0;
             foreach (byte b in payload)
                 sum += b;

@@ -16,7 +16,7 @@ namespace GalviVia.Data.Errors
         /// </summary>
         protected int injectorNo = -1;
         ResourceManager resource =
-                new ResourceManager("GalviVia.FormMain", typeof(Error).Assembly);
+                new ResourceManager(typeof(FormMain));
 
         public Error()
         {
