@@ -45,7 +45,8 @@ namespace GalviVia.Forms
             labelInfo.Text = "Writing parameters to the controller, block " + block + "...";
             progressBar.Maximum = steps;
             progressBar.Value = 0;
-            this.Update();
+            this.Refresh();
+            labelInfo.Update();
         }
 
         /// <summary>
