@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using GalviVia.Data.DataStructures;
 
 namespace GalviVia.Forms
 {
@@ -63,9 +64,9 @@ namespace GalviVia.Forms
         }
 
         /// <summary>
-        /// Asks for a recording folder and starts replaying it: the recorded parameters are written
-        /// into FormMain's structures and each tick hands it the next frame. In demonstration mode
-        /// there is no controller, so nothing can be recorded and the replay loops. Returns false
+        /// Asks for a recording folder and starts replaying it: each tick hands FormMain the next
+        /// frame. In demonstration mode there is no controller, so the recorded parameters are
+        /// written into FormMain's structures, nothing can be recorded and the replay loops. Returns false
         /// when no recording was loaded.
         /// </summary>
         public bool StartReadnig(bool demonstration)
@@ -85,14 +86,21 @@ namespace GalviVia.Forms
             }
 
             DriverReader newReader = new DriverReader(path);
-            if (newReader.fileNotFound || newReader.GetVisualizationListCount() == 0)
+            byte[] recordedParameters = newReader.GetParametersArrayData();
+            if (newReader.fileNotFound || recordedParameters == null || newReader.GetVisualizationListCount() == 0)
             {
                 UpdateButtons();
                 return false;
             }
-            DriverParameters driverParameters = new DriverParameters();
-            driverParameters.Read(newReader.parametersPath);
-            driverParametersOut(driverParameters);
+            // With a controller attached FormMain's structures stay those read from it (its setters
+            // write back from them); only a demonstration takes the recorded parameters.
+            if (demonstration)
+            {
+                DriverParameters driverParameters = new DriverParameters();
+                // The reader holds the whole image, which fills every block from the first one's offset.
+                driverParameters.SetByteData(recordedParameters, typeof(Eeprom));
+                driverParametersOut(driverParameters);
+            }
 
             reader = newReader;
             demoN(true);
