@@ -1,7 +1,7 @@
 // Stand-in for the ECU device: the state it keeps and the answers it gives. Not the device: a
 // plain model made from what the program sends and parses, so that the program's own code runs.
 //
-// Raw units, as the program's Conversions reads them: times in ticks of 1/1920 ms, rpm in steps
+// Raw units, as the program's Conversions reads them: times in ticks of 1/480 ms, rpm in steps
 // of 16 rpm (ignition kind 0), pressures and lambda voltages in 5 V / 1023 steps (1 V = 1 bar),
 // manifold pressure as 5 * raw / 2046 + 0.1 bar, temperatures in degrees C.
 using System;
@@ -15,7 +15,7 @@ namespace EcuStandIn
         const byte HardwareId = 0x46;      // 4 injectors, Sequel
         const byte SoftwareId = 60;
         const int Cylinders = HardwareId >> 4;
-        const double TicksPerMs = 1920;
+        const double TicksPerMs = 480;
         const byte CarProtocol = 7;         // the adapter's KWP 2000 fast; hard-OBD type 0
         const string Vin = "ZZZSTANDIN0000001";
 
@@ -75,7 +75,7 @@ namespace EcuStandIn
             w[15] = Ms(2.6);        // MinLPGinj
             w[17] = 33 * 15;        // PWM_MOD
             w[18] = Ms(3.5);        // OPEN_Time
-            w[19] = Ms(17);         // MaxInj
+            w[19] = Ms(35);         // MaxInj
             w[20] = Ms(1);          // MinInj
             w[21] = Bar(0.5); w[22] = Bar(2.5);   // Min_Pres, Max_Pres
             w[23] = 100;            // LPG_COR (+100)

@@ -11,16 +11,16 @@ namespace GalviVia.Data.DataOperations
     public static class Conversions
     {
         /// <summary>
-        /// Injection times count timer ticks of 1/1920 ms, so a word reaches 34 ms: the callers
-        /// take times up to 30 ms (UnderpressureMap) and filter limits up to 20 ms.
+        /// Injection times count timer ticks of 1/480 ms, so a word reaches 136 ms: the custom
+        /// injector's maximum time goes up to 120 ms and the injector presets to 40 ms.
         /// </summary>
-        private const float TicksPerMilisecond = 1920f;
+        private const float TicksPerMilisecond = 480f;
 
         /// <summary>
-        /// Signed time shifts count half ticks: the stored 0xFE80 (-384) that the comment on
-        /// przesuniecie_G2 reads as -0.1 ms.
+        /// Signed time shifts count eighths of a tick: the stored 0xFE80 (-384) that the comment
+        /// on przesuniecie_G2 reads as -0.1 ms.
         /// </summary>
-        private const float HalfTicksPerMilisecond = 2 * TicksPerMilisecond;
+        private const float ShiftTicksPerMilisecond = 8 * TicksPerMilisecond;
 
         /// <summary>
         /// Analog inputs are 10-bit conversions of 0 to 5 V.
@@ -45,12 +45,12 @@ namespace GalviVia.Data.DataOperations
 
         public static float SignedIntToMiliseconds(short value)
         {
-            return value / HalfTicksPerMilisecond;
+            return value / ShiftTicksPerMilisecond;
         }
 
         public static short MilisecondsToSignedInt(float value)
         {
-            return (short)Math.Max(short.MinValue, Math.Min(short.MaxValue, Math.Round(value * HalfTicksPerMilisecond)));
+            return (short)Math.Max(short.MinValue, Math.Min(short.MaxValue, Math.Round(value * ShiftTicksPerMilisecond)));
         }
 
         /// <summary>
