@@ -112,34 +112,40 @@ namespace GalviVia.Tests.Jobs
         }
 
         /// <summary>
-        /// J44: with the engine running a coil test is refused with a message and nothing is sent.
+        /// J44: a coil test is refused with a message while the engine runs, and a coil that the
+        /// ECU does not have (the fifth of four) is not tested; neither sends a pulse.
         /// </summary>
         [Fact]
-        public void CoilTestIsRefusedWhileTheEngineRuns()
+        public void CoilTestIsRefusedWhileTheEngineRunsOrForAMissingCoil()
         {
-            ecu.Engine("run");
+            int pulses = 0;
             try
             {
-                int pulses = 0;
                 MainWindow.Run(main =>
                 {
                     var live = main.Get<VisualizationEntity>("visualization");
                     var eeprom = main.Get<EepromEntity>("eeprom");
-                    Assert.True(main.Pump(() => live.Rpm(eeprom.COIL) > 0));
-                    bool started = false;
+                    string press = null;
                     main.Answer = dialog =>
                     {
-                        if (!started)
-                        {
-                            started = true;
-                            var form = (FormDiagnostics)dialog;
-                            form.TestGasInjector += index => pulses++;
-                            Press(form, "buttonCoilTest0_Click");
-                            return null;
-                        }
-                        return Worker(dialog).IsBusy ? (DialogResult?)null : DialogResult.Cancel;
+                        if (press == null)
+                            return Worker(dialog).IsBusy ? (DialogResult?)null : DialogResult.Cancel;
+                        ((FormDiagnostics)dialog).TestGasInjector += index => pulses++;
+                        Press(dialog, press);
+                        press = null;
+                        return null;
                     };
+                    ecu.Engine("run");
+                    Assert.True(main.Pump(() => live.Rpm(eeprom.COIL) > 0));
 
+                    press = "buttonCoilTest0_Click";
+                    main.Click("buttonDiagnostics_Click");
+
+                    Assert.Single(main.Messages);
+                    ecu.Engine("stop");
+                    Assert.True(main.Pump(() => live.Rpm(eeprom.COIL) == 0));
+
+                    press = "buttonCoilTest4_Click";
                     main.Click("buttonDiagnostics_Click");
 
                     Assert.Single(main.Messages);

@@ -165,7 +165,7 @@ namespace GalviVia.Forms
                             currentInjector = InjectorNo.Inj1;
                             injectorsCountToTest = injectorsCount;
                         }
-                        else if ((currentInjector < InjectorNo.Inj1) || (currentInjector > (InjectorNo)injectorsCount))
+                        else if ((currentInjector < InjectorNo.Inj1) || (currentInjector >= (InjectorNo)injectorsCount))
                         {
                             return;
                         }
