@@ -48,10 +48,11 @@ namespace GalviVia.Tests.Data
             EepromEntity eeprom = EepromWith((9, 0xFE80));
             Assert.Equal(-0.1f, eeprom.przesuniecie_G2, 4);
 
-            eeprom.MaxInj = 12.5f;
+            // The injector presets' 35 ms, well inside one word.
+            eeprom.MaxInj = 35f;
 
-            Assert.Equal(24000, Word(eeprom, 19));
-            Assert.Equal(12.5f, eeprom.MaxInj);
+            Assert.Equal(16800, Word(eeprom, 19));
+            Assert.Equal(35f, eeprom.MaxInj);
         }
 
         [Fact]
