@@ -12,9 +12,10 @@ namespace EcuStandIn
 {
     class Ecu
     {
-        const byte HardwareId = 0x46;      // 4 injectors, Sequel
+        // Sequel; 4 injectors (0x46) unless ECU_CYLINDERS=8 asks for the 8-injector unit (0x86).
+        static readonly byte HardwareId = (byte)(Environment.GetEnvironmentVariable("ECU_CYLINDERS") == "8" ? 0x86 : 0x46);
         const byte SoftwareId = 60;
-        const int Cylinders = HardwareId >> 4;
+        static readonly int Cylinders = HardwareId >> 4;
         const double TicksPerMs = 1920;
         const byte CarProtocol = 7;         // the adapter's KWP 2000 fast; hard-OBD type 0
         const string Vin = "ZZZSTANDIN0000001";
@@ -43,6 +44,7 @@ namespace EcuStandIn
         enum Engine { Stopped, Idle, Running }
         Engine engine = Engine.Idle;
         bool muted;
+        ushort faults;                      // current faults: bits 0-11, as the 'fault' line sets them
         bool gasLatched = true;             // switch-over conditions met since the engine started
         double gasWantedAt = -10;           // when gas was last requested, for the switch-over delay
         bool gasWanted = true;
@@ -198,6 +200,14 @@ namespace EcuStandIn
                     case "stop": engine = Engine.Stopped; gasLatched = false; return true;
                     case "mute": muted = true; return true;
                     case "unmute": muted = false; return true;
+                    case "fault off": faults = 0; return true;
+                }
+                int code;
+                if (command.StartsWith("fault ") && int.TryParse(command.Substring(6), out code) && code >= 0 && code < 12)
+                {
+                    faults |= (ushort)(1 << code);
+                    errorLog.Add(new KeyValuePair<byte, int>((byte)(code + 1), (int)lifeMinutes));
+                    return true;
                 }
                 return false;
             }
@@ -462,6 +472,7 @@ namespace EcuStandIn
             v[22] = Bar(pressure + (pressure > 0 ? random.Next(-20, 21) / 1000.0 : 0));
             v[24] = Bar(lambda);
             v[25] = Manifold(Vacuum + random.Next(-10, 11) / 1000.0);
+            v[26] = faults;
             v[27] = History();
             v[28] = injectorsOff;
             v[30] = relays;

@@ -6,7 +6,9 @@
 //   mono EcuStandIn.exe <pty>                 serve the link; engine commands come on stdin
 //   mono EcuStandIn.exe --write-lch <file>    write the first state as a parameter file (Reset.lch)
 //
-// Lines on stdin: run, idle, stop (ignition on, engine stopped), mute (link lost), unmute.
+// Lines on stdin: run, idle, stop (ignition on, engine stopped), mute (link lost), unmute,
+// fault N (raise current fault N, 0-11, as the ECU codes them), fault off (clear them).
+// ECU_CYLINDERS=8 in the environment presents the 8-injector unit.
 using System;
 using System.Collections.Generic;
 using System.IO;
