@@ -206,7 +206,6 @@ namespace EcuStandIn
                 if (command.StartsWith("fault ") && int.TryParse(command.Substring(6), out code) && code >= 0 && code < 12)
                 {
                     faults |= (ushort)(1 << code);
-                    errorLog.Add(new KeyValuePair<byte, int>((byte)(code + 1), (int)lifeMinutes));
                     return true;
                 }
                 return false;
