@@ -42,7 +42,7 @@ namespace EcuStandIn
         // Engine and outputs.
         enum Engine { Stopped, Idle, Running }
         Engine engine = Engine.Idle;
-        bool muted;
+        bool muted, adapterAbsent;
         bool gasLatched = true;             // switch-over conditions met since the engine started
         double gasWantedAt = -10;           // when gas was last requested, for the switch-over delay
         bool gasWanted = true;
@@ -54,7 +54,7 @@ namespace EcuStandIn
         double petrolSeconds = 432000, gasSeconds = 2880000;
 
         // OBD: the car's trouble codes and freeze frame, the adapter's protocol and marked PIDs.
-        readonly List<ushort> troubleCodes = new List<ushort> { 0x0171, 0x0420 };
+        readonly List<ushort> troubleCodes = new List<ushort>();
         byte[] freezeFrame;
         int adapterProtocol;
         double adapterProtocolAt;
@@ -135,7 +135,7 @@ namespace EcuStandIn
             errorLog.Add(new KeyValuePair<byte, int>(9, (int)lifeMinutes - 20160));
             errorLog.Add(new KeyValuePair<byte, int>(1, (int)lifeMinutes - 2880));
             errorLog.Add(new KeyValuePair<byte, int>(13, (int)lifeMinutes - 95));
-            freezeFrame = FreezeFrame(0x0171);
+            SetTroubleCodes(0x0171, 0x0420);
         }
 
         static ushort Ms(double ms)
@@ -198,6 +198,9 @@ namespace EcuStandIn
                     case "stop": engine = Engine.Stopped; gasLatched = false; return true;
                     case "mute": muted = true; return true;
                     case "unmute": muted = false; return true;
+                    case "noadapter": adapterAbsent = true; return true;
+                    case "adapter": adapterAbsent = false; return true;
+                    case "faults": SetTroubleCodes(0x0171, 0x0420); return true;
                 }
                 return false;
             }
@@ -217,7 +220,7 @@ namespace EcuStandIn
                 if (muted)
                     return null;
                 Tick();
-                byte[] reply = f.Length == 4 ? Adapter(f[0], f[1]) : Command(f);
+                byte[] reply = f.Length == 4 ? (adapterAbsent ? null : Adapter(f[0], f[1])) : Command(f);
                 Tick();
                 return reply;
             }
@@ -588,6 +591,16 @@ namespace EcuStandIn
             return frame.ToArray();
         }
 
+        /// <summary>
+        /// The car logs these trouble codes, with a freeze frame for the first one.
+        /// </summary>
+        void SetTroubleCodes(params ushort[] codes)
+        {
+            troubleCodes.Clear();
+            troubleCodes.AddRange(codes);
+            freezeFrame = FreezeFrame(codes[0]);
+        }
+
         void ClearTroubleCodes()
         {
             troubleCodes.Clear();
@@ -655,8 +668,8 @@ namespace EcuStandIn
                         }
                         else if (argument == 31)
                             data = new[] { (byte)(freezeFrame != null ? 1 : 0) };
-                        else if (argument < 28)
-                            data = PidData(argument);
+                        else if (argument < 28 && argument != 0 && argument != 2)
+                            data = PidData(argument);   // 00 and 02 only feed the adapter and the freeze frame
                     }
                     data = data ?? new byte[0];
                     var reply = new byte[data.Length + 1];
