@@ -327,12 +327,18 @@ namespace GalviVia
 
         private void toolStripMenuItemOBDCommunicationJ1850_VPW_Click(object sender, EventArgs e)
         {
-
+            if (this.interfaceOBD.CheckInterfaceConnection() == true)
+            {
+                this.InterfaceOBDAutodetection(GalviVia.Data.OBD.Interface.Protocol.J1850_VPW);
+            }
         }
 
         private void toolStripMenuItemOBDCommunicationJ1850_PWM_Click(object sender, EventArgs e)
         {
-
+            if (this.interfaceOBD.CheckInterfaceConnection() == true)
+            {
+                this.InterfaceOBDAutodetection(GalviVia.Data.OBD.Interface.Protocol.J1850_PWM);
+            }
         }
 
         private void toolStripMenuItemOBDCommunicationKWP_2000_FAST_Click(object sender, EventArgs e)
