@@ -191,6 +191,12 @@ namespace GalviVia.Data.OBD.Hard
                 {
                     pids[code].IsSupported = true;
                     pids[code].AddData(data.Skip(2).ToArray());
+                    // While corrections are read the two bank 1 trims alternate, and the one just
+                    // received is the one shown.
+                    if (readingOBDCorrections && (code == PIDCode.ShortTermFuelBank1 || code == PIDCode.LongTermFuelBank1))
+                    {
+                        actualPidSelected = code;
+                    }
                 }
             }
             else if (data[0] == ProtocolsConst.AllProtocols.CorrectErrorsDataReceived && data.Length > 1)
