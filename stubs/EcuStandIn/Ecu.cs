@@ -200,7 +200,7 @@ namespace EcuStandIn
                     case "unmute": muted = false; return true;
                     case "noadapter": adapterAbsent = true; return true;
                     case "adapter": adapterAbsent = false; return true;
-                    case "faults": SetTroubleCodes(0x0171, 0x0420); return true;
+                    case "dtc": SetTroubleCodes(0x0171, 0x0420); return true;
                 }
                 return false;
             }

@@ -7,7 +7,7 @@
 //   mono EcuStandIn.exe --write-lch <file>    write the first state as a parameter file (Reset.lch)
 //
 // Lines on stdin: run, idle, stop (ignition on, engine stopped), mute (link lost), unmute,
-// noadapter (the OBD interface adapter unplugged), adapter, faults (the car logs its trouble codes again).
+// noadapter (the OBD interface adapter unplugged), adapter, dtc (the car logs its trouble codes again).
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -174,7 +174,7 @@ namespace GalviVia.Tests.Jobs
                 }
                 finally
                 {
-                    ecu.Engine("faults");
+                    ecu.Engine("dtc");
                 }
             }, connect: false);
         }
