@@ -1,7 +1,7 @@
 // Stand-in for the ECU device: the state it keeps and the answers it gives. Not the device: a
 // plain model made from what the program sends and parses, so that the program's own code runs.
 //
-// Raw units, as the program's Conversions reads them: times in ticks of 1/1920 ms, rpm in steps
+// Raw units, as the program's Conversions reads them: times in ticks of 1/480 ms, rpm in steps
 // of 16 rpm (ignition kind 0), pressures and lambda voltages in 5 V / 1023 steps (1 V = 1 bar),
 // manifold pressure as 5 * raw / 2046 + 0.1 bar, temperatures in degrees C.
 using System;
@@ -12,10 +12,11 @@ namespace EcuStandIn
 {
     class Ecu
     {
-        const byte HardwareId = 0x46;      // 4 injectors, Sequel
+        // Sequel; 4 injectors (0x46) unless ECU_CYLINDERS=8 asks for the 8-injector unit (0x86).
+        static readonly byte HardwareId = (byte)(Environment.GetEnvironmentVariable("ECU_CYLINDERS") == "8" ? 0x86 : 0x46);
         const byte SoftwareId = 60;
-        const int Cylinders = HardwareId >> 4;
-        const double TicksPerMs = 1920;
+        static readonly int Cylinders = HardwareId >> 4;
+        const double TicksPerMs = 480;
         const byte CarProtocol = 7;         // the adapter's KWP 2000 fast; hard-OBD type 0
         const string Vin = "ZZZSTANDIN0000001";
 
@@ -43,6 +44,7 @@ namespace EcuStandIn
         enum Engine { Stopped, Idle, Running }
         Engine engine = Engine.Idle;
         bool muted, adapterAbsent;
+        ushort faults;                      // current faults: bits 0-11, as the 'fault' line sets them
         bool gasLatched = true;             // switch-over conditions met since the engine started
         double gasWantedAt = -10;           // when gas was last requested, for the switch-over delay
         bool gasWanted = true;
@@ -75,7 +77,7 @@ namespace EcuStandIn
             w[15] = Ms(2.6);        // MinLPGinj
             w[17] = 33 * 15;        // PWM_MOD
             w[18] = Ms(3.5);        // OPEN_Time
-            w[19] = Ms(17);         // MaxInj
+            w[19] = Ms(35);         // MaxInj
             w[20] = Ms(1);          // MinInj
             w[21] = Bar(0.5); w[22] = Bar(2.5);   // Min_Pres, Max_Pres
             w[23] = 100;            // LPG_COR (+100)
@@ -201,6 +203,13 @@ namespace EcuStandIn
                     case "noadapter": adapterAbsent = true; return true;
                     case "adapter": adapterAbsent = false; return true;
                     case "dtc": SetTroubleCodes(0x0171, 0x0420); return true;
+                    case "fault off": faults = 0; return true;
+                }
+                int code;
+                if (command.StartsWith("fault ") && int.TryParse(command.Substring(6), out code) && code >= 0 && code < 12)
+                {
+                    faults |= (ushort)(1 << code);
+                    return true;
                 }
                 return false;
             }
@@ -465,6 +474,7 @@ namespace EcuStandIn
             v[22] = Bar(pressure + (pressure > 0 ? random.Next(-20, 21) / 1000.0 : 0));
             v[24] = Bar(lambda);
             v[25] = Manifold(Vacuum + random.Next(-10, 11) / 1000.0);
+            v[26] = faults;
             v[27] = History();
             v[28] = injectorsOff;
             v[30] = relays;
