@@ -43,7 +43,7 @@ namespace EcuStandIn
         // Engine and outputs.
         enum Engine { Stopped, Idle, Running }
         Engine engine = Engine.Idle;
-        bool muted;
+        bool muted, adapterAbsent;
         ushort faults;                      // current faults: bits 0-11, as the 'fault' line sets them
         bool gasLatched = true;             // switch-over conditions met since the engine started
         double gasWantedAt = -10;           // when gas was last requested, for the switch-over delay
@@ -56,7 +56,7 @@ namespace EcuStandIn
         double petrolSeconds = 432000, gasSeconds = 2880000;
 
         // OBD: the car's trouble codes and freeze frame, the adapter's protocol and marked PIDs.
-        readonly List<ushort> troubleCodes = new List<ushort> { 0x0171, 0x0420 };
+        readonly List<ushort> troubleCodes = new List<ushort>();
         byte[] freezeFrame;
         int adapterProtocol;
         double adapterProtocolAt;
@@ -137,7 +137,7 @@ namespace EcuStandIn
             errorLog.Add(new KeyValuePair<byte, int>(9, (int)lifeMinutes - 20160));
             errorLog.Add(new KeyValuePair<byte, int>(1, (int)lifeMinutes - 2880));
             errorLog.Add(new KeyValuePair<byte, int>(13, (int)lifeMinutes - 95));
-            freezeFrame = FreezeFrame(0x0171);
+            SetTroubleCodes(0x0171, 0x0420);
         }
 
         static ushort Ms(double ms)
@@ -200,6 +200,9 @@ namespace EcuStandIn
                     case "stop": engine = Engine.Stopped; gasLatched = false; return true;
                     case "mute": muted = true; return true;
                     case "unmute": muted = false; return true;
+                    case "noadapter": adapterAbsent = true; return true;
+                    case "adapter": adapterAbsent = false; return true;
+                    case "dtc": SetTroubleCodes(0x0171, 0x0420); return true;
                     case "fault off": faults = 0; return true;
                 }
                 int code;
@@ -226,7 +229,7 @@ namespace EcuStandIn
                 if (muted)
                     return null;
                 Tick();
-                byte[] reply = f.Length == 4 ? Adapter(f[0], f[1]) : Command(f);
+                byte[] reply = f.Length == 4 ? (adapterAbsent ? null : Adapter(f[0], f[1])) : Command(f);
                 Tick();
                 return reply;
             }
@@ -598,6 +601,16 @@ namespace EcuStandIn
             return frame.ToArray();
         }
 
+        /// <summary>
+        /// The car logs these trouble codes, with a freeze frame for the first one.
+        /// </summary>
+        void SetTroubleCodes(params ushort[] codes)
+        {
+            troubleCodes.Clear();
+            troubleCodes.AddRange(codes);
+            freezeFrame = FreezeFrame(codes[0]);
+        }
+
         void ClearTroubleCodes()
         {
             troubleCodes.Clear();
@@ -665,8 +678,8 @@ namespace EcuStandIn
                         }
                         else if (argument == 31)
                             data = new[] { (byte)(freezeFrame != null ? 1 : 0) };
-                        else if (argument < 28)
-                            data = PidData(argument);
+                        else if (argument < 28 && argument != 0 && argument != 2)
+                            data = PidData(argument);   // 00 and 02 only feed the adapter and the freeze frame
                     }
                     data = data ?? new byte[0];
                     var reply = new byte[data.Length + 1];
