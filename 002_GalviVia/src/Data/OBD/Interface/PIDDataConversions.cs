@@ -67,9 +67,8 @@ namespace GalviVia.Data.OBD.Interface
         /// <returns>Returns the result of conversion</returns>
         public static float Correction(byte data)
         {
-            // 128 maps to 0. 0 gives about -50.2 and 255 about 49.8, because the code divides by
-            // 255 and not by 128.
-            return (data - 128.0f) * 100.0f / 255.0f;
+            // 128 maps to 0. 0 gives -100 and 255 about 99.2, the OBD fuel-trim scale.
+            return (data - 128.0f) * 100.0f / 128.0f;
         }
 
         /// <summary>
