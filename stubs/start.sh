@@ -4,7 +4,7 @@
 # /dev/ttyUSB0 (ECU_PORT), serves the far end with the stand-in, runs GalviVia.exe under Mono with
 # the modem-line ioctl library preloaded, and ends what it started when the program closes.
 # Lines typed here go to the stand-in: run, idle, stop (ignition on, engine stopped), mute, unmute,
-# noadapter, adapter, dtc.
+# noadapter, adapter, dtc, fault N, fault off. ECU_CYLINDERS=8 presents the 8-injector unit.
 set -euo pipefail
 root="$(cd "$(dirname "$0")/.." && pwd)"
 port="${ECU_PORT:-/dev/ttyUSB0}"
