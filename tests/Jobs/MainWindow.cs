@@ -22,6 +22,7 @@ namespace GalviVia.Tests.Jobs
         private const BindingFlags Members = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
         private readonly System.Windows.Forms.Timer watcher = new System.Windows.Forms.Timer { Interval = 50 };
         private readonly HashSet<Form> answered = new HashSet<Form>();
+        private readonly string portName = PortSettings.PortName;
 
         public readonly FormMain Form;
         /// <summary>Answers to the message boxes, in order.</summary>
@@ -139,10 +140,18 @@ namespace GalviVia.Tests.Jobs
                 if (result.HasValue)
                 {
                     answered.Add(dialog);
-                    dialog.DialogResult = result.Value;
+                    // Pressed as a user does, so the button's own handler (stopping a scan) runs.
+                    var button = Controls(dialog).OfType<Button>().FirstOrDefault(b => b.DialogResult == result && b.Visible && b.Enabled);
+                    if (button != null && text == null)
+                        button.PerformClick();
+                    else
+                        dialog.DialogResult = result.Value;
                 }
             }
         }
+
+        public static IEnumerable<Control> Controls(Control parent) =>
+            parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Controls(c)));
 
         private EventHandler Handler(string method) =>
             (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), Form, method);
@@ -160,7 +169,7 @@ namespace GalviVia.Tests.Jobs
             public override SynchronizationContext CreateCopy() => this;
         }
 
-        /// <summary>Stops the workers and closes the port, so the next test starts from a closed port.</summary>
+        /// <summary>Stops the workers and closes the port, so the next test starts from the stand-in's closed port.</summary>
         public void Dispose()
         {
             foreach (var worker in Workers.Where(w => w.IsBusy))
@@ -171,6 +180,8 @@ namespace GalviVia.Tests.Jobs
             Application.Idle -= Handler("Application_Idle");
             PortCom.Instance.Close();
             PortCom.Instance.StatusChanged -= Form.OnPortStatusChanged;
+            // A port scan leaves the name of the last port it tried.
+            PortSettings.PortName = portName;
             if (!Form.IsDisposed)
             {
                 Form.FormClosed -= (FormClosedEventHandler)Delegate.CreateDelegate(typeof(FormClosedEventHandler), Form, "FormMain_FormClosed");
