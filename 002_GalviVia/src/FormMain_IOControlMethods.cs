@@ -883,11 +883,14 @@ namespace GalviVia
             // Wait at most about 2.7 s for the workers to finish: the counter is checked before
             // the increment, so the loop runs 27 sleeps of 100 ms while any worker is still busy.
             // After that the form is cleared even if a worker is still running, so closing never
-            // hangs on a stuck worker.
+            // hangs on a stuck worker. A worker stays busy until its completion, posted to this
+            // thread, is handled, so the loop lets it be handled; else a restart right after
+            // (Port menu, reconnect) finds the worker busy and starts no polling.
             int _toExit = 0;
             do
             {
                 Thread.Sleep(100);
+                Application.DoEvents();
             }
             while (_toExit++ <= 25 && (VisualizationBW.IsBusy || VacuumMappingBW.IsBusy || OBDMappingBW.IsBusy || AutoadaptationBW.IsBusy || DriverCPUMappingBW.IsBusy
                 || OscilloscopesBW.IsBusy || InterfaceOBDVisualizationBW.IsBusy || HardOBDVisualizationBW.IsBusy));
