@@ -3,7 +3,8 @@
 # not the device): builds what is missing, links a socat pseudo-terminal pair's near end as
 # /dev/ttyUSB0 (ECU_PORT), serves the far end with the stand-in, runs GalviVia.exe under Mono with
 # the modem-line ioctl library preloaded, and ends what it started when the program closes.
-# Lines typed here go to the stand-in: run, idle, stop (ignition on, engine stopped), mute, unmute.
+# Lines typed here go to the stand-in: run, idle, stop (ignition on, engine stopped), mute, unmute,
+# blank (ECU not programmed).
 set -euo pipefail
 root="$(cd "$(dirname "$0")/.." && pwd)"
 port="${ECU_PORT:-/dev/ttyUSB0}"

@@ -99,6 +99,7 @@ namespace EcuStandIn
             w[62] = 2;              // injector type
             w[64] = 5;              // PetrolInjectorWorkTime (x100 ms)
             w[65] = 30;             // LubricationRepeatingTime
+            w[66] = 1250;           // ServiceCounter
             w[69] = 1;              // Lambda1 type
             w[74] = Rpm(600);       // MinRpm
             w[76] = 0x050A;         // OBDKOR: low 5, high 10
@@ -198,6 +199,7 @@ namespace EcuStandIn
                     case "stop": engine = Engine.Stopped; gasLatched = false; return true;
                     case "mute": muted = true; return true;
                     case "unmute": muted = false; return true;
+                    case "blank": eeprom[0] = 0xFFFF; return true;
                 }
                 return false;
             }

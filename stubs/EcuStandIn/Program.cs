@@ -6,7 +6,8 @@
 //   mono EcuStandIn.exe <pty>                 serve the link; engine commands come on stdin
 //   mono EcuStandIn.exe --write-lch <file>    write the first state as a parameter file (Reset.lch)
 //
-// Lines on stdin: run, idle, stop (ignition on, engine stopped), mute (link lost), unmute.
+// Lines on stdin: run, idle, stop (ignition on, engine stopped), mute (link lost), unmute,
+// blank (EEPROM erased: the ECU reads as not programmed until parameters are written).
 using System;
 using System.Collections.Generic;
 using System.IO;
