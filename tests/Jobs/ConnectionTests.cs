@@ -1,13 +1,28 @@
+using System;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGauges.Win.Gauges.Digital;
+using GalviVia.Communication.PortCommunication;
+using GalviVia.Data.DataOperations;
+using GalviVia.Data.ECUCharacteristics;
 using GalviVia.Tests.Ecu;
 using Xunit;
 
 namespace GalviVia.Tests.Jobs
 {
+    /// <summary>
+    /// Connecting FormMain to the ECU (J1-J5) and closing it (J55).
+    /// </summary>
     [Collection("Ecu")]
     public class ConnectionTests
     {
+        private readonly EcuFixture ecu;
+
+        public ConnectionTests(EcuFixture ecu)
+        {
+            this.ecu = ecu;
+        }
+
         /// <summary>
         /// J1/J4: the port check finds the ECU, every settings page fills the tabs and live polling starts.
         /// </summary>
@@ -21,6 +36,193 @@ namespace GalviVia.Tests.Jobs
                 Assert.True(main.Busy("VisualizationBW"));
                 Assert.True(main.Pump(() => int.TryParse(main.Get<DigitalGauge>("digitalGaugeRPM").Text, out int rpm) && rpm > 500));
             });
+        }
+
+        /// <summary>
+        /// J1: at start no port holds the ECU (the stand-in's is not among the system's ports) and
+        /// the user cancels the scan: the form stays unconnected and nothing is read.
+        /// </summary>
+        [Fact]
+        public void StartWithoutEcuLeavesTheFormUnconnected()
+        {
+            MainWindow.Run(main =>
+            {
+                main.Click("FormMain_Shown");
+
+                Assert.False(main.Get<bool>("connectedECU"));
+                Assert.DoesNotContain(main.Workers, w => w.IsBusy);
+                Assert.Equal(GlobalConst.ApplicationTitle, main.Form.Text);
+            }, false);
+        }
+
+        /// <summary>
+        /// J2: autodetection from the Port menu stops the polling before it scans the ports;
+        /// cancelled, it leaves the form stopped.
+        /// </summary>
+        [Fact]
+        public void MenuAutodetectionStopsReadingBeforeTheScan()
+        {
+            MainWindow.Run(main =>
+            {
+                bool pollingDuringScan = true;
+                main.Answer = dialog =>
+                {
+                    pollingDuringScan = main.Busy("VisualizationBW");
+                    return DialogResult.Cancel;
+                };
+
+                main.Click("autodetekcjaToolStripMenuItem_Click");
+
+                Assert.False(pollingDuringScan);
+                Assert.DoesNotContain(main.Workers, w => w.IsBusy);
+                Assert.Equal(GlobalConst.ApplicationTitle, main.Form.Text);
+            });
+        }
+
+        /// <summary>
+        /// J3: picking the port from the Port menu while connected reconnects, reads the settings
+        /// again and restarts the live polling.
+        /// </summary>
+        [Fact]
+        public void PickingThePortReconnectsAndPollsAgain()
+        {
+            MainWindow.Run(main =>
+            {
+                var item = new ToolStripMenuItem(PortSettings.PortName);
+
+                main.Invoke("MenuPortItemClick", item, EventArgs.Empty);
+
+                Assert.True(item.Checked);
+                Assert.Contains("[Driver H(", main.Form.Text);
+                Assert.True(main.Busy("VisualizationBW"));
+            });
+        }
+
+        /// <summary>
+        /// J3: a port with no ECU answering is reported as such and left closed.
+        /// </summary>
+        [Fact]
+        public void PickingAPortWithoutEcuReportsNoDevice()
+        {
+            MainWindow.Run(main =>
+            {
+                ecu.Engine("mute");
+                try
+                {
+                    main.Invoke("MenuPortItemClick", new ToolStripMenuItem(PortSettings.PortName), EventArgs.Empty);
+                }
+                finally
+                {
+                    ecu.Engine("unmute");
+                }
+
+                Assert.EndsWith(" - no device found", main.Get<ToolStripStatusLabel>("toolStripPortStatusLabel").Text);
+                Assert.False(PortCom.Instance.IsOpen);
+                Assert.False(main.Busy("VisualizationBW"));
+            });
+        }
+
+        /// <summary>
+        /// J4: an ECU that is not programmed is offered programming; declined, nothing is read.
+        /// </summary>
+        [Fact]
+        public void UnprogrammedEcuDeclinedIsNotRead()
+        {
+            ecu.Engine("blank");
+            try
+            {
+                MainWindow.Run(main =>
+                {
+                    main.Replies.Enqueue(DialogResult.No);
+                    main.Invoke("CheckDriverOnPort", PortSettings.PortName);
+
+                    main.Invoke("StartReadingFromDriver", main.Get<ToolStripProgressBar>("toolStripProgressBar"));
+
+                    Assert.Contains("(20062)", main.Messages.Single());
+                    Assert.False(main.Busy("VisualizationBW"));
+                    Assert.Equal(GlobalConst.ApplicationTitle, main.Form.Text);
+                }, false);
+            }
+            finally
+            {
+                Program(ecu);
+            }
+        }
+
+        /// <summary>
+        /// J4: accepted but with no Reset.lch beside the program (the test host's folder holds
+        /// none), reading carries on with the ECU as it is.
+        /// </summary>
+        [Fact]
+        public void UnprogrammedEcuWithoutResetFileIsReadAsItIs()
+        {
+            ecu.Engine("blank");
+            try
+            {
+                MainWindow.Run(main =>
+                {
+                    main.Replies.Enqueue(DialogResult.Yes);
+                    main.Invoke("CheckDriverOnPort", PortSettings.PortName);
+
+                    main.Invoke("StartReadingFromDriver", main.Get<ToolStripProgressBar>("toolStripProgressBar"));
+
+                    Assert.Contains("(20062)", main.Messages.Single());
+                    Assert.False(main.Get<EepromEntity>("eeprom").DriverProgrammed);
+                    Assert.True(main.Busy("VisualizationBW"));
+                }, false);
+            }
+            finally
+            {
+                Program(ecu);
+            }
+        }
+
+        /// <summary>
+        /// J5: when the link is lost the polling ends and the user is asked to reconnect; No
+        /// leaves every worker stopped.
+        /// </summary>
+        [Fact]
+        public void LostLinkAsksToReconnect()
+        {
+            MainWindow.Run(main =>
+            {
+                main.Replies.Enqueue(DialogResult.No);
+                ecu.Engine("mute");
+                try
+                {
+                    Assert.True(main.Pump(() => main.Messages.Count > 0));
+                }
+                finally
+                {
+                    ecu.Engine("unmute");
+                }
+
+                Assert.Contains("connection with the ECU was lost", main.Messages.Single());
+                Assert.True(main.Pump(() => !main.Workers.Any(w => w.IsBusy), 5000));
+            });
+        }
+
+        /// <summary>
+        /// J55: closing the window stops every worker and closes the port.
+        /// </summary>
+        [Fact]
+        public void ClosingStopsTheWorkersAndClosesThePort()
+        {
+            MainWindow.Run(main =>
+            {
+                main.Form.Close();
+
+                Assert.True(main.Form.IsDisposed);
+                Assert.DoesNotContain(main.Workers, w => w.IsBusy);
+                Assert.False(PortCom.Instance.IsOpen);
+            });
+        }
+
+        // Marks the stand-in's ECU programmed again, as the program does after writing parameters.
+        private static void Program(EcuFixture ecu)
+        {
+            new EepromEntity(ECUType.SequelMiniSec).FirstKomEep = -21846;
+            PortCom.Instance.Close();
         }
     }
 }
