@@ -57,8 +57,10 @@ namespace GalviVia
                 OscilloscopesBW.CancelAsync();
             // Fixed pause that gives the cancelled workers time to stop before serial traffic
             // starts. CancelAsync only requests cancellation, so nothing here waits for the
-            // workers to finish.
+            // workers to finish. Their completions, posted to this thread, are then handled, so
+            // the StartReadingFromDriver that follows a load finds them idle and restarts them.
             System.Threading.Thread.Sleep(500);
+            Application.DoEvents();
 
             //wlacz emulacje benzyny
             eeprom.TurnOnPetrol();
