@@ -100,6 +100,9 @@ namespace GalviVia.Tests.Jobs
 
         public T Get<T>(string field) => (T)typeof(FormMain).GetField(field, Members).GetValue(Form);
 
+        /// <summary>FormMain's text of that name in the current language.</summary>
+        public string Text(string name) => Get<ComponentResourceManager>("resource").GetString(name);
+
         public void Set(string field, object value) => typeof(FormMain).GetField(field, Members).SetValue(Form, value);
 
         /// <summary>Pumps messages until the condition holds or the time runs out; returns the condition.</summary>
