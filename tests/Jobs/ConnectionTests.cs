@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevExpress.XtraGauges.Win.Gauges.Digital;
 using GalviVia.Communication.PortCommunication;
 using GalviVia.Data.DataOperations;
-using GalviVia.Data.ECUCharacteristics;
 using GalviVia.Tests.Ecu;
 using Xunit;
 
@@ -116,7 +115,7 @@ namespace GalviVia.Tests.Jobs
                     ecu.Engine("unmute");
                 }
 
-                Assert.EndsWith(" - no device found", main.Get<ToolStripStatusLabel>("toolStripPortStatusLabel").Text);
+                Assert.EndsWith(main.Text("messageNoDeviceFound"), main.Get<ToolStripStatusLabel>("toolStripPortStatusLabel").Text);
                 Assert.False(PortCom.Instance.IsOpen);
                 Assert.False(main.Busy("VisualizationBW"));
             });
@@ -128,9 +127,9 @@ namespace GalviVia.Tests.Jobs
         [Fact]
         public void UnprogrammedEcuDeclinedIsNotRead()
         {
-            ecu.Engine("blank");
-            try
+            using (var blank = new EcuFixture())
             {
+                blank.Engine("blank");
                 MainWindow.Run(main =>
                 {
                     main.Replies.Enqueue(DialogResult.No);
@@ -143,10 +142,6 @@ namespace GalviVia.Tests.Jobs
                     Assert.Equal(GlobalConst.ApplicationTitle, main.Form.Text);
                 }, false);
             }
-            finally
-            {
-                Program(ecu);
-            }
         }
 
         /// <summary>
@@ -156,9 +151,9 @@ namespace GalviVia.Tests.Jobs
         [Fact]
         public void UnprogrammedEcuWithoutResetFileIsReadAsItIs()
         {
-            ecu.Engine("blank");
-            try
+            using (var blank = new EcuFixture())
             {
+                blank.Engine("blank");
                 MainWindow.Run(main =>
                 {
                     main.Replies.Enqueue(DialogResult.Yes);
@@ -170,10 +165,6 @@ namespace GalviVia.Tests.Jobs
                     Assert.False(main.Get<EepromEntity>("eeprom").DriverProgrammed);
                     Assert.True(main.Busy("VisualizationBW"));
                 }, false);
-            }
-            finally
-            {
-                Program(ecu);
             }
         }
 
@@ -197,7 +188,7 @@ namespace GalviVia.Tests.Jobs
                     ecu.Engine("unmute");
                 }
 
-                Assert.Contains("connection with the ECU was lost", main.Messages.Single());
+                Assert.EndsWith(main.Text("messageLostConnection"), main.Messages.Single());
                 Assert.True(main.Pump(() => !main.Workers.Any(w => w.IsBusy), 5000));
             });
         }
@@ -216,13 +207,6 @@ namespace GalviVia.Tests.Jobs
                 Assert.DoesNotContain(main.Workers, w => w.IsBusy);
                 Assert.False(PortCom.Instance.IsOpen);
             });
-        }
-
-        // Marks the stand-in's ECU programmed again, as the program does after writing parameters.
-        private static void Program(EcuFixture ecu)
-        {
-            new EepromEntity(ECUType.SequelMiniSec).FirstKomEep = -21846;
-            PortCom.Instance.Close();
         }
     }
 }
