@@ -165,7 +165,12 @@ namespace GalviVia.Tests.Jobs
 
             public FormContext(Control control) => this.control = control;
 
-            public override void Post(SendOrPostCallback d, object state) => control.BeginInvoke(d, state);
+            // A dialog's worker may still end after FormMain is gone; its completion is dropped.
+            public override void Post(SendOrPostCallback d, object state)
+            {
+                if (control.IsHandleCreated)
+                    control.BeginInvoke(d, state);
+            }
 
             public override void Send(SendOrPostCallback d, object state) => control.Invoke(d, state);
 
