@@ -101,6 +101,7 @@ namespace EcuStandIn
             w[62] = 2;              // injector type
             w[64] = 5;              // PetrolInjectorWorkTime (x100 ms)
             w[65] = 30;             // LubricationRepeatingTime
+            w[66] = 1250;           // ServiceCounter
             w[69] = 1;              // Lambda1 type
             w[74] = Rpm(600);       // MinRpm
             w[76] = 0x050A;         // OBDKOR: low 5, high 10
@@ -203,6 +204,7 @@ namespace EcuStandIn
                     case "noadapter": adapterAbsent = true; return true;
                     case "adapter": adapterAbsent = false; return true;
                     case "dtc": SetTroubleCodes(0x0171, 0x0420); return true;
+                    case "blank": eeprom[0] = 0xFFFF; return true;
                     case "fault off": faults = 0; return true;
                 }
                 int code;

@@ -8,7 +8,8 @@
 //
 // Lines on stdin: run, idle, stop (ignition on, engine stopped), mute (link lost), unmute,
 // noadapter (the OBD interface adapter unplugged), adapter, dtc (the car logs its trouble codes again),
-// fault N (raise current fault N, 0-11, as the ECU codes them), fault off (clear them).
+// fault N (raise current fault N, 0-11, as the ECU codes them), fault off (clear them),
+// blank (EEPROM erased: the ECU reads as not programmed until parameters are written).
 // ECU_CYLINDERS=8 in the environment presents the 8-injector unit.
 using System;
 using System.Collections.Generic;
