@@ -475,32 +475,32 @@ namespace GalviVia
                 case MainAdditionalTypes.EnrichmentMapType.Simple:
                     panelToInsert = tableLayoutPanelSimpleMapValue;
                     isMapCorrect = true;
+                    if (rewriteValues && checkBoxRewriteValues.Checked)
+                        CheckAndRewriteMapValues(eeprom.MAP, (ushort) comboBoxMixtureEnrichmentType.SelectedIndex);
                     if (fillControls)
                         spinEditSimpleMapEnrichmentValue.Value = eeprom.nachylenie_G;
                     if (setEeprom)
                         eeprom.MAP = (int) MapType.SimpleMap;
-                    if (rewriteValues && checkBoxRewriteValues.Checked)
-                        CheckAndRewriteMapValues(eeprom.MAP, (ushort) comboBoxMixtureEnrichmentType.SelectedIndex);
                     break;
                 case MainAdditionalTypes.EnrichmentMapType.Standard:
                     panelToInsert = tableLayoutPanelStandardMapChart;
                     isMapCorrect = true;
+                    if (rewriteValues && checkBoxRewriteValues.Checked)
+                        CheckAndRewriteMapValues(eeprom.MAP, (ushort) comboBoxMixtureEnrichmentType.SelectedIndex);
                     if (fillControls)
                         FillStandardMapControls();
                     if (setEeprom)
                         eeprom.MAP = (int) MapType.StandardMap;
-                    if (rewriteValues && checkBoxRewriteValues.Checked)
-                        CheckAndRewriteMapValues(eeprom.MAP, (ushort) comboBoxMixtureEnrichmentType.SelectedIndex);
                     break;
                 case MainAdditionalTypes.EnrichmentMapType.Advanced:
                     panelToInsert = tableLayoutPanelAdvancedMapData;
                     isMapCorrect = true;
+                    if (rewriteValues && checkBoxRewriteValues.Checked)
+                        CheckAndRewriteMapValues(eeprom.MAP, (ushort) comboBoxMixtureEnrichmentType.SelectedIndex);
                     if (fillControls)
                         FillAdvancedMapControls();
                     if (setEeprom)
                         eeprom.MAP = (int) MapType.AdvancedMap;
-                    if (rewriteValues && checkBoxRewriteValues.Checked)
-                        CheckAndRewriteMapValues(eeprom.MAP, (ushort) comboBoxMixtureEnrichmentType.SelectedIndex);
                     break;
                 // The OBD and vacuum editors store MAP as StandardMap, so the controller sees a
                 // standard map while the tool shows its own editor. They never rewrite values.
