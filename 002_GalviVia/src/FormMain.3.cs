@@ -581,6 +581,7 @@ namespace GalviVia
                 // Reading injector opening meanings
                 for (args = 0; args < iterations; args += _iter)
                 {
+                    injectorTimeValuesConstant.Clear();
                     do
                     {
                         if (AutoadaptationBW.CancellationPending == true)
