@@ -581,7 +581,6 @@ namespace GalviVia
                 // Reading injector opening meanings
                 for (args = 0; args < iterations; args += _iter)
                 {
-                    injectorTimeValuesConstant.Clear();
                     do
                     {
                         if (AutoadaptationBW.CancellationPending == true)
