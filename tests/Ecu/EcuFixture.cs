@@ -19,6 +19,8 @@ namespace GalviVia.Tests.Ecu
         private readonly Process standIn;
         private readonly string previousPortName = PortSettings.PortName;
 
+        public DateTime Started { get; } = DateTime.Now;
+
         public EcuFixture()
         {
             Directory.CreateDirectory(folder);

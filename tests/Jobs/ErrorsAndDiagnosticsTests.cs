@@ -40,8 +40,8 @@ namespace GalviVia.Tests.Jobs
                 Assert.Equal(texts.GetString("driverError11") + " 3", list.Items[0].SubItems[2].Text);
                 Assert.Equal(texts.GetString("driverError01"), list.Items[1].SubItems[2].Text);
                 Assert.Equal(texts.GetString("driverError09"), list.Items[2].SubItems[2].Text);
-                AssertMinutesAgo(95, list.Items[0]);
-                AssertMinutesAgo(14 * 24 * 60, list.Items[2]);
+                AssertMinutesAgo(95, list.Items[0], ecu.Started);
+                AssertMinutesAgo(14 * 24 * 60, list.Items[2], ecu.Started);
             });
         }
 
@@ -184,10 +184,13 @@ namespace GalviVia.Tests.Jobs
             return (BackgroundWorker)dialog.GetType().GetField("diagnosticsBW", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
         }
 
-        private static void AssertMinutesAgo(int minutes, ListViewItem item)
+        /// <summary>
+        /// The log's stamps were that old when the stand-in started; its clock has run since.
+        /// </summary>
+        private static void AssertMinutesAgo(int minutes, ListViewItem item, DateTime standInStarted)
         {
             var date = DateTime.ParseExact(item.SubItems[1].Text, "yyyy-MM-dd HH:mm", CultureInfo.InvariantCulture);
-            Assert.InRange((DateTime.Now - date).TotalMinutes, minutes - 2, minutes + 2);
+            Assert.InRange((DateTime.Now - date).TotalMinutes, minutes - 2, minutes + 2 + (DateTime.Now - standInStarted).TotalMinutes);
         }
     }
 
