@@ -32,6 +32,24 @@ namespace GalviVia.Tests.Jobs
         /// <summary>Gives a dialog that is not a message box its result, or null to leave it open.</summary>
         public Func<Form, DialogResult?> Answer = dialog => DialogResult.Cancel;
 
+        private static readonly HashSet<Form> detectionStarted = new HashSet<Form>();
+
+        /// <summary>
+        /// An Answer for the OBD autodetection dialogs: once the dialog's worker has run, OK when
+        /// it connected a protocol, else Cancel.
+        /// </summary>
+        public static DialogResult? ObdDetected(Form dialog)
+        {
+            var worker = dialog.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                .Select(f => f.GetValue(dialog)).OfType<BackgroundWorker>().FirstOrDefault();
+            if (worker.IsBusy)
+                detectionStarted.Add(dialog);
+            if (worker.IsBusy || !detectionStarted.Contains(dialog))
+                return null;
+            var connected = dialog.GetType().GetProperty("ProtocolConnected").GetValue(dialog);
+            return connected.ToString() != "None" ? DialogResult.OK : DialogResult.Cancel;
+        }
+
         /// <summary>
         /// Runs body on a thread of its own (FormMain names its thread, which a thread allows
         /// once) with FormMain built and shown, then stops its workers and closes the port.

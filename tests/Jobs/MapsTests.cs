@@ -284,12 +284,7 @@ namespace GalviVia.Tests.Jobs
         /// </summary>
         private static void ConnectWithInterface(MainWindow main)
         {
-            main.Answer = dialog =>
-            {
-                var worker = dialog.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
-                    .Select(f => f.GetValue(dialog)).OfType<BackgroundWorker>().First();
-                return worker.IsBusy || !dialog.Visible ? (DialogResult?)null : DialogResult.OK;
-            };
+            main.Answer = MainWindow.ObdDetected;
             Assert.True((bool)main.Invoke("CheckDriverOnPort", Communication.PortCommunication.PortSettings.PortName));
             main.Invoke("StartReadingFromDriver", main.Get<ToolStripProgressBar>("toolStripProgressBar"));
             Assert.Equal(ProtocolConnectionState.ConnectionOk, main.Get<OBDEntity>("interfaceOBD").ProtocolConnectionState);

@@ -15,7 +15,6 @@ namespace GalviVia.Tests.Jobs
     public class ObdTests
     {
         private readonly EcuFixture ecu;
-        private static readonly HashSet<Form> Started = new HashSet<Form>();
 
         public ObdTests(EcuFixture ecu) => this.ecu = ecu;
 
@@ -25,22 +24,10 @@ namespace GalviVia.Tests.Jobs
         /// </summary>
         private static void Connect(MainWindow main)
         {
-            main.Answer = Detected;
+            main.Answer = MainWindow.ObdDetected;
             Assert.True((bool)main.Invoke("CheckDriverOnPort", Communication.PortCommunication.PortSettings.PortName));
             main.Invoke("LoadMenuPort");
             main.Invoke("StartReadingFromDriver", main.Get<ToolStripProgressBar>("toolStripProgressBar"));
-        }
-
-        private static DialogResult? Detected(Form dialog)
-        {
-            var worker = dialog.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
-                .Select(f => f.GetValue(dialog)).OfType<BackgroundWorker>().FirstOrDefault();
-            if (worker.IsBusy)
-                Started.Add(dialog);
-            if (worker.IsBusy || !Started.Contains(dialog))
-                return null;
-            var connected = dialog.GetType().GetProperty("ProtocolConnected").GetValue(dialog);
-            return connected.ToString() != "None" ? DialogResult.OK : DialogResult.Cancel;
         }
 
         private static string[] Rows(ListView list) => list.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text).ToArray();
@@ -108,7 +95,7 @@ namespace GalviVia.Tests.Jobs
                 Assert.IsType<FormInterfaceOBDAutodetection>(opened);
                 Assert.NotEqual(ProtocolConnectionState.ConnectionOk, main.Get<OBDEntity>("interfaceOBD").ProtocolConnectionState);
 
-                main.Answer = Detected;
+                main.Answer = MainWindow.ObdDetected;
                 main.Click("toolStripMenuItemOBDCommunicationISO_9141_2_Click");
                 Assert.NotEqual(ProtocolConnectionState.ConnectionOk, main.Get<OBDEntity>("interfaceOBD").ProtocolConnectionState);
                 main.Click("toolStripMenuItemOBDCommunicationKWP_2000_FAST_Click");
