@@ -2,11 +2,18 @@
  * Mono's SerialPort open a pseudo-terminal. A pty has no modem lines, so TIOCMGET, TIOCMSET,
  * TIOCMBIS and TIOCMBIC fail there with ENOTTY; this library answers them from a per-process
  * copy of the line bits instead. Every other call goes to the real ioctl unchanged.
+ * It also keeps the program off the machine's own terminal lines: opening a /dev/tty* path
+ * (other than /dev/tty) that does not lead to a pseudo-terminal fails with ENOENT, so a port scan
+ * passes over them and never writes to a console such as /dev/ttyS0.
  * Build: gcc -shared -fPIC -O2 -o libptyioctl.so ptyioctl.c -ldl */
 #define _GNU_SOURCE
 #include <dlfcn.h>
 #include <errno.h>
+#include <fcntl.h>
+#include <limits.h>
 #include <stdarg.h>
+#include <stdlib.h>
+#include <string.h>
 #include <sys/ioctl.h>
 
 static int lines = TIOCM_DTR | TIOCM_RTS | TIOCM_CTS | TIOCM_DSR | TIOCM_CD;
@@ -39,4 +46,46 @@ int ioctl(int fd, unsigned long request, ...)
         return 0;
     }
     return rc;
+}
+
+static int machine_line(const char *path)
+{
+    char real[PATH_MAX];
+
+    if (path == 0 || strncmp(path, "/dev/tty", 8) != 0 || strcmp(path, "/dev/tty") == 0)
+        return 0;
+    return realpath(path, real) == 0 || strncmp(real, "/dev/pts/", 9) != 0;
+}
+
+static int open_as(const char *name, const char *path, int flags, int mode)
+{
+    int (*real_open)(const char *, int, ...) = (int (*)(const char *, int, ...))dlsym(RTLD_NEXT, name);
+
+    if (machine_line(path)) {
+        errno = ENOENT;
+        return -1;
+    }
+    return real_open(path, flags, mode);
+}
+
+int open(const char *path, int flags, ...)
+{
+    va_list ap;
+    int mode;
+
+    va_start(ap, flags);
+    mode = va_arg(ap, int);
+    va_end(ap);
+    return open_as("open", path, flags, mode);
+}
+
+int open64(const char *path, int flags, ...)
+{
+    va_list ap;
+    int mode;
+
+    va_start(ap, flags);
+    mode = va_arg(ap, int);
+    va_end(ap);
+    return open_as("open64", path, flags, mode);
 }

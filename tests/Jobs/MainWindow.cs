@@ -71,7 +71,10 @@ namespace GalviVia.Tests.Jobs
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
-            thread.Join();
+            // A test that hangs (a modal form nobody answers, a wait that never ends) fails instead.
+            if (!thread.Join(TimeSpan.FromMinutes(4)))
+                throw new TimeoutException("FormMain's thread did not end within 4 minutes; open forms: " +
+                    string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name)));
             if (failure != null)
                 throw new TargetInvocationException(failure.Message, failure);
         }
