@@ -57,35 +57,39 @@ static int machine_line(const char *path)
     return realpath(path, real) == 0 || strncmp(real, "/dev/pts/", 9) != 0;
 }
 
-static int open_as(const char *name, const char *path, int flags, int mode)
-{
-    int (*real_open)(const char *, int, ...) = (int (*)(const char *, int, ...))dlsym(RTLD_NEXT, name);
+typedef int (*open_function)(const char *, int, ...);
 
+static int open_as(open_function *real_open, const char *name, const char *path, int flags, int mode)
+{
     if (machine_line(path)) {
         errno = ENOENT;
         return -1;
     }
-    return real_open(path, flags, mode);
+    if (!*real_open)
+        *real_open = (open_function)dlsym(RTLD_NEXT, name);
+    return (*real_open)(path, flags, mode);
 }
 
 int open(const char *path, int flags, ...)
 {
+    static open_function real_open;
     va_list ap;
     int mode;
 
     va_start(ap, flags);
     mode = va_arg(ap, int);
     va_end(ap);
-    return open_as("open", path, flags, mode);
+    return open_as(&real_open, "open", path, flags, mode);
 }
 
 int open64(const char *path, int flags, ...)
 {
+    static open_function real_open64;
     va_list ap;
     int mode;
 
     va_start(ap, flags);
     mode = va_arg(ap, int);
     va_end(ap);
-    return open_as("open64", path, flags, mode);
+    return open_as(&real_open64, "open64", path, flags, mode);
 }
