@@ -697,6 +697,7 @@ namespace GalviVia
             });
             this.gaugeControlLambda2Digital.Location = new Point(64, 89);
             this.gaugeControlLambda2Digital.Name = "gaugeControlLambda2Digital";
+            this.gaugeControlLambda2Digital.Visible = false;
             this.digitalGaugeLambda2.AppearanceOff.ContentBrush = (BrushObject) new SolidBrushObject("Color:#0FFF5000");
             this.digitalGaugeLambda2.AppearanceOn.ContentBrush = (BrushObject) new SolidBrushObject("Color:#FF5000");
             this.digitalGaugeLambda2.BackgroundLayers.AddRange(new DigitalBackgroundLayerComponent[1]
@@ -721,6 +722,7 @@ namespace GalviVia
             });
             this.gaugeControlLambda1Digital.Location = new Point(3, 89);
             this.gaugeControlLambda1Digital.Name = "gaugeControlLambda1Digital";
+            this.gaugeControlLambda1Digital.Visible = false;
             this.digitalGaugeLambda1.AppearanceOff.ContentBrush = (BrushObject) new SolidBrushObject("Color:#0FFF5000");
             this.digitalGaugeLambda1.AppearanceOn.ContentBrush = (BrushObject) new SolidBrushObject("Color:#FF5000");
             this.digitalGaugeLambda1.BackgroundLayers.AddRange(new DigitalBackgroundLayerComponent[1]
@@ -745,6 +747,7 @@ namespace GalviVia
             });
             this.gaugeControlLambda2.Location = new Point(64, 32);
             this.gaugeControlLambda2.Name = "gaugeControlLambda2";
+            this.gaugeControlLambda2.Visible = false;
             this.linearGauge3.BackgroundLayers.AddRange(new LinearScaleBackgroundLayerComponent[1]
             {
           this.linearScaleBackgroundLayerComponent5

@@ -274,6 +274,7 @@ namespace GalviVia
                 if (eeprom.DriverFoundAndSupported())
                 {
                     // The port is left open on success, so later reads use this connection.
+                    connectedECU = true;
                     return true;
                 }
             }
@@ -415,13 +416,18 @@ namespace GalviVia
             interfaceOBD.CleanData();
             ClearOBDReadingsControls();
 
-            // Same stop-then-wait order as hard OBD detection, so the old poller is not reading
-            // while a new protocol is being found.
+            // The old poller is stopped and waited for: its completion, handled on this thread,
+            // closes the communication, so it must run before a new protocol is being found.
             if (InterfaceOBDVisualizationBW.IsBusy)
             {
                 InterfaceOBDVisualizationBW.CancelAsync();
             }
             Thread.Sleep(200);
+            while (InterfaceOBDVisualizationBW.IsBusy)
+            {
+                Thread.Sleep(100);
+                Application.DoEvents();
+            }
 
             // The only path that returns false, when no interface answers; the caller then falls
             // back to hard OBD.

@@ -241,27 +241,27 @@ namespace GalviVia
         }
         private void spinEditAdvCorrToGasTemperatureCorr0_Validated(object sender, EventArgs e)
         {
-            gasTempEnrValues.SetValue(0, (Byte)spinEditAdvCorrToGasTemperatureCorr0.Value);
+            gasTempEnrValues.SetValue(0, (int)spinEditAdvCorrToGasTemperatureCorr0.Value);
         }
         private void spinEditAdvCorrToGasTemperatureCorr1_Validated(object sender, EventArgs e)
         {
-            gasTempEnrValues.SetValue(1, (Byte)spinEditAdvCorrToGasTemperatureCorr1.Value);
+            gasTempEnrValues.SetValue(1, (int)spinEditAdvCorrToGasTemperatureCorr1.Value);
         }
         private void spinEditAdvCorrToGasTemperatureCorr2_Validated(object sender, EventArgs e)
         {
-            gasTempEnrValues.SetValue(2, (Byte)spinEditAdvCorrToGasTemperatureCorr2.Value);
+            gasTempEnrValues.SetValue(2, (int)spinEditAdvCorrToGasTemperatureCorr2.Value);
         }
         private void spinEditAdvCorrToGasTemperatureCorr3_Validated(object sender, EventArgs e)
         {
-            gasTempEnrValues.SetValue(3, (Byte)spinEditAdvCorrToGasTemperatureCorr3.Value);
+            gasTempEnrValues.SetValue(3, (int)spinEditAdvCorrToGasTemperatureCorr3.Value);
         }
         private void spinEditAdvCorrToGasTemperatureCorr4_Validated(object sender, EventArgs e)
         {
-            gasTempEnrValues.SetValue(4, (Byte)spinEditAdvCorrToGasTemperatureCorr4.Value);
+            gasTempEnrValues.SetValue(4, (int)spinEditAdvCorrToGasTemperatureCorr4.Value);
         }
         private void spinEditAdvCorrToGasTemperatureCorr5_Validated(object sender, EventArgs e)
         {
-            gasTempEnrValues.SetValue(5, (Byte)spinEditAdvCorrToGasTemperatureCorr5.Value);
+            gasTempEnrValues.SetValue(5, (int)spinEditAdvCorrToGasTemperatureCorr5.Value);
         }
 
         private void checkBoxAdvCorrToReducerTemperatureActive_Click(object sender, EventArgs e)

@@ -151,14 +151,16 @@ namespace DevExpress.XtraEditors.Repository
         public List<EditorButton> Buttons { get; } = new List<EditorButton>();
         public EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
 
-        /// <summary>Applies the format, and the back colour and alignment where they are switched on.</summary>
+        /// <summary>
+        /// Applies the format, and the back colour and centring where they are switched on. Far
+        /// keeps the default alignment: Mono 6.8 draws a right-aligned NumericUpDown without its text.
+        /// </summary>
         public override void EndInit()
         {
             if (Appearance.Options.UseBackColor)
                 owner.BackColor = Appearance.BackColor;
-            if (Appearance.Options.UseTextOptions)
-                owner.TextAlign = Appearance.TextOptions.HAlignment == HorzAlignment.Center ? HorizontalAlignment.Center
-                    : Appearance.TextOptions.HAlignment == HorzAlignment.Far ? HorizontalAlignment.Right : HorizontalAlignment.Left;
+            if (Appearance.Options.UseTextOptions && Appearance.TextOptions.HAlignment == HorzAlignment.Center)
+                owner.TextAlign = HorizontalAlignment.Center;
             owner.ApplyFormat();
         }
     }

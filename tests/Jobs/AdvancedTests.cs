@@ -12,7 +12,8 @@ namespace GalviVia.Tests.Jobs
         /// <summary>
         /// J24-J32: each correction's Active box and values are written at once (flag words, the
         /// injector bit mask, the reducer array, the gas-temperature and pressure-sensor pages);
-        /// the next connect shows them.
+        /// the next connect shows them, a negative gas-temperature correction too, and the
+        /// pressure-sensor flag leaves the reducer vacuum sensor as it was.
         /// </summary>
         [Fact]
         public void CorrectionsAreWrittenAndShownOnTheNextConnect()
@@ -28,7 +29,7 @@ namespace GalviVia.Tests.Jobs
                     Check(main, "checkBoxAdvMazdaFilterActive", true);
                     Edit(main, "spinEditAdvMazdaFilterMinRpm", 2000);
                     Check(main, "checkBoxAdvCorrToGasTemperatureActive", true, "checkBoxAdvCorrToGasTepmperatureActive_Click");
-                    Edit(main, "spinEditAdvCorrToGasTemperatureCorr1", 9);
+                    Edit(main, "spinEditAdvCorrToGasTemperatureCorr1", -5);
                     Check(main, "checkBoxAdvCorrToReducerTemperatureActive", true);
                     Edit(main, "spinEditAdvCorrToReducerTemperatureCorr3", 7);
                     Check(main, "checkBoxPetrolPumpActive", true);
@@ -48,11 +49,12 @@ namespace GalviVia.Tests.Jobs
                     Assert.Equal(0, main.Get<SpinEdit>("spinEditAdvExtraInjFilteringMaxInjTime").Value);
                     Assert.Equal(2, main.Get<SpinEdit>("spinEditAdvCorrOnSelectedInj").Value);
                     Assert.Equal(2000, main.Get<SpinEdit>("spinEditAdvMazdaFilterMinRpm").Value);
-                    Assert.Equal(9, main.Get<SpinEdit>("spinEditAdvCorrToGasTemperatureCorr1").Value);
+                    Assert.Equal(-5, main.Get<SpinEdit>("spinEditAdvCorrToGasTemperatureCorr1").Value);
                     Assert.Equal(7, main.Get<SpinEdit>("spinEditAdvCorrToReducerTemperatureCorr3").Value);
                     Assert.Equal(2, main.Get<ComboBox>("comboBoxPetrolPumpValue").SelectedIndex);
                     Assert.Equal(40, main.Get<SpinEdit>("spinEditPressureSensorEnrichmentEnrichment5").Value);
                     Assert.Equal(1.5m, main.Get<SpinEdit>("spinEditPressureSensorEnrichmentShift2").Value);
+                    Assert.Equal(0, main.Get<ComboBox>("comboBoxRegUnderpressure").SelectedIndex);
                 });
             }
         }

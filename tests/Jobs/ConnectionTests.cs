@@ -39,7 +39,8 @@ namespace GalviVia.Tests.Jobs
 
         /// <summary>
         /// J1: at start no port holds the ECU (the stand-in's is not among the system's ports) and
-        /// the user cancels the scan: the form stays unconnected and nothing is read.
+        /// the user cancels the scan: the form stays unconnected and nothing is read. A port
+        /// picked later connects it again (J3).
         /// </summary>
         [Fact]
         public void StartWithoutEcuLeavesTheFormUnconnected()
@@ -51,6 +52,9 @@ namespace GalviVia.Tests.Jobs
                 Assert.False(main.Get<bool>("connectedECU"));
                 Assert.DoesNotContain(main.Workers, w => w.IsBusy);
                 Assert.Equal(GlobalConst.ApplicationTitle, main.Form.Text);
+
+                main.Invoke("MenuPortItemClick", new ToolStripMenuItem(PortSettings.PortName), EventArgs.Empty);
+                Assert.True(main.Get<bool>("connectedECU"));
             }, false);
         }
 

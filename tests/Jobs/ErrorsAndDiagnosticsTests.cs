@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Globalization;
+using System.Linq;
 using System.Reflection;
 using System.Resources;
 using System.Windows.Forms;
@@ -113,7 +114,7 @@ namespace GalviVia.Tests.Jobs
 
         /// <summary>
         /// J44: a coil test is refused with a message while the engine runs, and a coil that the
-        /// ECU does not have (the fifth of four) is not tested; neither sends a pulse.
+        /// ECU does not have (the fifth of four) is disabled and not tested; neither sends a pulse.
         /// </summary>
         [Fact]
         public void CoilTestIsRefusedWhileTheEngineRunsOrForAMissingCoil()
@@ -126,10 +127,12 @@ namespace GalviVia.Tests.Jobs
                     var live = main.Get<VisualizationEntity>("visualization");
                     var eeprom = main.Get<EepromEntity>("eeprom");
                     string press = null;
+                    bool[] coilButtons = null;
                     main.Answer = dialog =>
                     {
                         if (press == null)
                             return Worker(dialog).IsBusy ? (DialogResult?)null : DialogResult.Cancel;
+                        coilButtons = Enumerable.Range(0, 8).Select(i => dialog.Controls.Find("buttonCoilTest" + i, true)[0].Enabled).ToArray();
                         ((FormDiagnostics)dialog).TestGasInjector += index => pulses++;
                         Press(dialog, press);
                         press = null;
@@ -149,6 +152,7 @@ namespace GalviVia.Tests.Jobs
                     main.Click("buttonDiagnostics_Click");
 
                     Assert.Single(main.Messages);
+                    Assert.Equal(new[] { true, true, true, true, false, false, false, false }, coilButtons);
                 });
                 Assert.Equal(0, pulses);
             }

@@ -80,8 +80,9 @@ namespace GalviVia.Tests.Jobs
         }
 
         /// <summary>
-        /// J46: the J1850 items open the detection as their siblings do (the form refuses both
-        /// protocols); a forced protocol the car speaks connects and is ticked, another does not.
+        /// J46: forced while the interface is connected, a protocol the car speaks connects and is
+        /// ticked, another does not; the J1850 items open the detection as their siblings do (the
+        /// form refuses both protocols).
         /// </summary>
         [Fact]
         public void ForcingAProtocolFromTheMenu()
@@ -89,18 +90,19 @@ namespace GalviVia.Tests.Jobs
             MainWindow.Run(main =>
             {
                 Connect(main);
+                var obd = main.Get<OBDEntity>("interfaceOBD");
+                main.Click("toolStripMenuItemOBDCommunicationKWP_2000_FAST_Click");
+                Assert.Equal(ProtocolConnectionState.ConnectionOk, obd.ProtocolConnectionState);
+                Assert.Equal("KWP 2000 FAST", main.Get<Label>("labelOBDProtocol").Text);
+                Assert.True(main.Get<ToolStripMenuItem>("toolStripMenuItemOBDCommunicationKWP_2000_FAST").Checked);
+                main.Click("toolStripMenuItemOBDCommunicationCAN_500_11_Click");
+                Assert.NotEqual(ProtocolConnectionState.ConnectionOk, obd.ProtocolConnectionState);
+
                 Form opened = null;
                 main.Answer = dialog => { opened = dialog; return DialogResult.Cancel; };
                 main.Click("toolStripMenuItemOBDCommunicationJ1850_VPW_Click");
                 Assert.IsType<FormInterfaceOBDAutodetection>(opened);
-                Assert.NotEqual(ProtocolConnectionState.ConnectionOk, main.Get<OBDEntity>("interfaceOBD").ProtocolConnectionState);
-
-                main.Answer = MainWindow.ObdDetected;
-                main.Click("toolStripMenuItemOBDCommunicationISO_9141_2_Click");
-                Assert.NotEqual(ProtocolConnectionState.ConnectionOk, main.Get<OBDEntity>("interfaceOBD").ProtocolConnectionState);
-                main.Click("toolStripMenuItemOBDCommunicationKWP_2000_FAST_Click");
-                Assert.Equal("KWP 2000 FAST", main.Get<Label>("labelOBDProtocol").Text);
-                Assert.True(main.Get<ToolStripMenuItem>("toolStripMenuItemOBDCommunicationKWP_2000_FAST").Checked);
+                Assert.NotEqual(ProtocolConnectionState.ConnectionOk, obd.ProtocolConnectionState);
             }, connect: false);
         }
 

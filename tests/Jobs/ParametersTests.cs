@@ -15,7 +15,8 @@ namespace GalviVia.Tests.Jobs
     {
         /// <summary>
         /// J17, J18, J22, J23: each control's handler writes the ECU at once; the next connect
-        /// fills the tab from what the ECU holds (rpm kept across an ignition change, probe gauge shown).
+        /// fills the tab from what the ECU holds (rpm kept across an ignition change, probe gauge
+        /// hidden until a probe is chosen).
         /// </summary>
         [Fact]
         public void ParametersTabIsWrittenAndShownOnTheNextConnect()
@@ -30,6 +31,8 @@ namespace GalviVia.Tests.Jobs
                     main.Click("textBoxNewFunction_Leave");
                     Pick(main, "comboBoxFuelKind", 1);
                     Pick(main, "comboBoxRegUnderpressure", 1);
+                    Assert.False(main.Get<Control>("gaugeControlLambda2").Visible);
+                    Assert.False(main.Get<Control>("gaugeControlLambda2Digital").Visible);
                     Pick(main, "comboBoxLambdaPr2", 2);
                     Assert.True(main.Get<Control>("gaugeControlLambda2").Visible);
                     Edit(main, "spinEditSwitchToGasDelay", 3.5m);
@@ -92,7 +95,8 @@ namespace GalviVia.Tests.Jobs
 
         /// <summary>
         /// J19, J20, J21: the custom entries open their dialogs; OK writes the dialog's values
-        /// (the level sensor dialog shows the live level first), Cancel writes nothing.
+        /// (the level sensor dialog shows the live level first, the pre-heating dialog the
+        /// temperature below a high switch temperature), Cancel writes nothing.
         /// </summary>
         [Fact]
         public void CustomDialogsWriteOnOkOnly()
@@ -133,6 +137,7 @@ namespace GalviVia.Tests.Jobs
                     main.Click("buttonLevelSensorType_Click");
                     Assert.False(string.IsNullOrEmpty(level));
 
+                    Edit(main, "spinEditSwitchToGasTemp", 60);
                     var preHeating = main.Get<ComboBox>("comboBoxInjPreHeating");
                     Pick(main, "comboBoxInjPreHeating", preHeating.Items.Count - 1);
                     main.Answer = dialog =>
@@ -149,6 +154,7 @@ namespace GalviVia.Tests.Jobs
                 Assert.Equal(0.5, Math.Round(ecu.poziomTrzyCztery, 2));
                 Assert.Equal(2.5, Math.Round(ecu.ColdInjms, 1));
                 Assert.Equal(120, ecu.TimeColdInj);
+                Assert.Equal(59, ecu.TempColdInj);
                 Assert.True(ecu.ColdInjectorEn);
             }
         }

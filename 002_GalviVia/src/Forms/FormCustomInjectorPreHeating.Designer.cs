@@ -137,7 +137,7 @@ namespace GalviVia.Forms
             resources.ApplyResources(this.numericUpDownTemperature, "numericUpDownTemperature");
             this.numericUpDownTemperature.Font = null;
             this.numericUpDownTemperature.Maximum = new decimal(new int[] {
-            50,
+            89,
             0,
             0,
             0});

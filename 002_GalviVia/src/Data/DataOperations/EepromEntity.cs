@@ -787,12 +787,12 @@ namespace GalviVia.Data.DataOperations
                 if (value)
                 {
                     PSYS_LOW_OFF = 0.5f;
-                    FlagsInstal = (ushort)(_dataStructure._flagsInstal | DataStructures.FlagsInstal.MioEsEn); //MIO$EN = 0x80
+                    FlagsInstal = (ushort)(_dataStructure._flagsInstal | DataStructures.FlagsInstal.Pd);
                 }
                 else
                 {
                     PSYS_LOW_OFF = 1.5f;
-                    FlagsInstal = (ushort)(_dataStructure._flagsInstal & ~DataStructures.FlagsInstal.MioEsEn); //MIO$EN = 0x80
+                    FlagsInstal = (ushort)(_dataStructure._flagsInstal & ~DataStructures.FlagsInstal.Pd);
                 }
             }
         }

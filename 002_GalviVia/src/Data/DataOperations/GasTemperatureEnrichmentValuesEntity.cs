@@ -118,7 +118,7 @@ namespace GalviVia.Data.DataOperations
             }
         }
 
-        public byte GetValue(int index)
+        public int GetValue(int index)
         {
             if (index < 0 || index >= 6)
             {
@@ -131,22 +131,22 @@ namespace GalviVia.Data.DataOperations
             if (index < 0) index = 0;
             if (index >= 6) index = 5;
 
-            byte result;
+            int result;
 
             unsafe
             {
                 fixed (byte* ptr = _dataStructure._buffer)
                 {
-                    // Stored bytes carry a +100 offset; a stored 112 reads back as 12, and stored
-                    // values below 100 wrap around in the byte cast.
-                    result = (byte)(ptr[index] - 100);
+                    // Stored bytes carry a +100 offset; a stored 112 reads back as 12 and a stored
+                    // 95 as -5.
+                    result = ptr[index] - 100;
                 }
             }
 
             return result;
         }
 
-        public void SetValue(int index, byte value)
+        public void SetValue(int index, int value)
         {
             if (index < 0 || index >= 6)
             {
@@ -165,11 +165,11 @@ namespace GalviVia.Data.DataOperations
             // Check if value is between max and min ranges.
             if (value > GlobalConst.GasEnrichmentMaximum())
             {
-                value = (byte)GlobalConst.GasEnrichmentMaximum();
+                value = GlobalConst.GasEnrichmentMaximum();
             }
             else if (value < GlobalConst.GasEnrichmentMinimum)
             {
-                value = (byte)GlobalConst.GasEnrichmentMinimum;
+                value = GlobalConst.GasEnrichmentMinimum;
             }
 
             // Save data in aggregated for machine memory.
@@ -181,12 +181,12 @@ namespace GalviVia.Data.DataOperations
                 {
                     // The local buffer is updated before the controller write, so a later SaveAll
                     // resends it.
-                    ptr[index] = value;
+                    ptr[index] = (byte)value;
                 }
             }
 
             // Sends the already offset value, matching the bytes that SaveAll sends.
-            SetGasTemperatureEnrichmentMapData((byte)index, value);
+            SetGasTemperatureEnrichmentMapData((byte)index, (byte)value);
         }
 
 
