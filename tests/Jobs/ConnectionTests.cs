@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGauges.Win.Gauges.Digital;
@@ -47,13 +48,26 @@ namespace GalviVia.Tests.Jobs
         {
             MainWindow.Run(main =>
             {
+                // The scan leaves PortSettings on the last port it tried, so the stand-in's is kept.
+                string port = PortSettings.PortName;
+                BackgroundWorker scan = null;
+                var shown = DateTime.MaxValue;
+                // Cancelled as a user does, once the scan has gone over the machine's ports.
+                main.Answer = dialog =>
+                {
+                    scan = MainWindow.Worker(dialog);
+                    shown = shown == DateTime.MaxValue ? DateTime.Now : shown;
+                    return DateTime.Now - shown > TimeSpan.FromMilliseconds(500) ? DialogResult.Cancel : (DialogResult?)null;
+                };
+
                 main.Click("FormMain_Shown");
+                Assert.True(main.Pump(() => !scan.IsBusy));
 
                 Assert.False(main.Get<bool>("connectedECU"));
                 Assert.DoesNotContain(main.Workers, w => w.IsBusy);
                 Assert.Equal(GlobalConst.ApplicationTitle, main.Form.Text);
 
-                main.Invoke("MenuPortItemClick", new ToolStripMenuItem(PortSettings.PortName), EventArgs.Empty);
+                main.Invoke("MenuPortItemClick", new ToolStripMenuItem(port), EventArgs.Empty);
                 Assert.True(main.Get<bool>("connectedECU"));
             }, false);
         }

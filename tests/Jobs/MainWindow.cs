@@ -34,14 +34,18 @@ namespace GalviVia.Tests.Jobs
 
         private static readonly HashSet<Form> detectionStarted = new HashSet<Form>();
 
+        /// <summary>The background worker of an autodetection dialog.</summary>
+        public static BackgroundWorker Worker(Form dialog) =>
+            dialog.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                .Select(f => f.GetValue(dialog)).OfType<BackgroundWorker>().FirstOrDefault();
+
         /// <summary>
         /// An Answer for the OBD autodetection dialogs: once the dialog's worker has run, OK when
         /// it connected a protocol, else Cancel.
         /// </summary>
         public static DialogResult? ObdDetected(Form dialog)
         {
-            var worker = dialog.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
-                .Select(f => f.GetValue(dialog)).OfType<BackgroundWorker>().FirstOrDefault();
+            var worker = Worker(dialog);
             if (worker.IsBusy)
                 detectionStarted.Add(dialog);
             if (worker.IsBusy || !detectionStarted.Contains(dialog))
