@@ -533,6 +533,7 @@ namespace GalviVia
                             injectorsOscilloscopeLegend.AddLabel(resource.GetString("GasInjector") + " " + (index + 1).ToString(), injectorsOscilloscope.ChartDataSet.GetPointsCollection(gasPointsCollection).DrawStyle);
                         }
                                                 
+                        injectorsOscilloscopeLegend.Visible = true;
                         injectorsOscilloscope.Legend = injectorsOscilloscopeLegend;
                     }
 

@@ -433,11 +433,13 @@ namespace GalviVia
             // 
             resources.ApplyResources(this.labelLambda2, "labelLambda2");
             this.labelLambda2.Name = "labelLambda2";
+            this.labelLambda2.Visible = false;
             // 
             // labelLambda1
             // 
             resources.ApplyResources(this.labelLambda1, "labelLambda1");
             this.labelLambda1.Name = "labelLambda1";
+            this.labelLambda1.Visible = false;
             // 
             // gaugeControlLambda1
             // 
@@ -447,6 +449,7 @@ namespace GalviVia
             this.gaugeControlLambda1.Gauges.AddRange(new DevExpress.XtraGauges.Base.IGauge[] {
             this.linearGauge2});
             this.gaugeControlLambda1.Name = "gaugeControlLambda1";
+            this.gaugeControlLambda1.Visible = false;
             linearGauge2.BackgroundLayers.AddRange(new DevExpress.XtraGauges.Win.Gauges.Linear.LinearScaleBackgroundLayerComponent[] {
             linearScaleBackgroundLayerComponent2});
             linearGauge2.Bounds = new System.Drawing.Rectangle(6, 6, 70, 86);

@@ -10,8 +10,9 @@ namespace GalviVia.Tests.Jobs
     public class LanguageTests
     {
         /// <summary>
-        /// J53: the German menu item shows German texts and combo items and saves the choice; the
-        /// next FormMain starts in German; the English item restores the neutral texts.
+        /// J53: the German menu item shows German texts and combo items, keeps the lambda and legend
+        /// visibility, and saves the choice; the next FormMain starts in German; the English item
+        /// restores the neutral texts.
         /// </summary>
         [Fact]
         public void SwitchesTheLanguageSavesItAndStartsWithIt()
@@ -24,6 +25,12 @@ namespace GalviVia.Tests.Jobs
                     Assert.Equal("Parameter der Gasanlage", main.Get<GroupBox>("groupBoxGasInstParam").Text);
                     Assert.Equal("Ja", main.Get<ComboBox>("comboBoxTurbo").Items[1]);
                     Assert.Equal("de", Settings.Default.Culture);
+                    // The switch re-applies each control's resources; it leaves the fitted probe's
+                    // label and gauge shown, probe 2's hidden, and the injector legend drawn.
+                    Assert.True(main.Get<Control>("labelLambda1").Visible);
+                    Assert.True(main.Get<Control>("gaugeControlLambda1").Visible);
+                    Assert.False(main.Get<Control>("labelLambda2").Visible);
+                    Assert.True(main.Get<Oscilloscope>("injectorsOscilloscope").Legend.Visible);
                 });
                 MainWindow.Run(main =>
                 {
