@@ -285,6 +285,9 @@ namespace GalviVia
 
         private void FormMain_Shown(object sender, EventArgs e)
         {
+            // Under Mono no SizeChanged reaches the form when it is first shown, so the gauge
+            // digits are placed here once.
+            ChangeSizeIrregularControls();
             if (PortAutodetection())
             {
                 LoadMenuPort();

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.XtraGauges.Win;
 using DevExpress.XtraGauges.Win.Gauges.Digital;
 using GalviVia.Communication.PortCommunication;
 using GalviVia.Data.DataOperations;
@@ -40,8 +41,8 @@ namespace GalviVia.Tests.Jobs
 
         /// <summary>
         /// J1: at start no port holds the ECU (the stand-in's is not among the system's ports) and
-        /// the user cancels the scan: the form stays unconnected and nothing is read. A port
-        /// picked later connects it again (J3).
+        /// the user cancels the scan: the form stays unconnected and nothing is read, and the RPM
+        /// and pressure digits sit on their gauges (J13). A port picked later connects it again (J3).
         /// </summary>
         [Fact]
         public void StartWithoutEcuLeavesTheFormUnconnected()
@@ -62,6 +63,8 @@ namespace GalviVia.Tests.Jobs
 
                 main.Click("FormMain_Shown");
                 Assert.True(main.Pump(() => !scan.IsBusy));
+                Assert.True(main.Get<GaugeControl>("gaugeControlRPM").ClientRectangle.Contains(main.Get<GaugeControl>("gaugeControlRPMDigital").Bounds));
+                Assert.True(main.Get<GaugeControl>("gaugeControlPressure").ClientRectangle.Contains(main.Get<GaugeControl>("gaugeControlPressureDigital").Bounds));
 
                 Assert.False(main.Get<bool>("connectedECU"));
                 Assert.DoesNotContain(main.Workers, w => w.IsBusy);
