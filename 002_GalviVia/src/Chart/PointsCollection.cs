@@ -85,9 +85,15 @@ namespace GalviVia.Chart
         /// <param name="pointsList">List of elements.</param>
         public void AddRange(List<PointF> pointsList)
         {
+            bool wasEmpty = points.Count == 0;
             points.AddRange(pointsList);
             if (findMinMax)
             {
+                if (wasEmpty && pointsList.Count > 0)
+                {
+                    minimum = pointsList[0];
+                    maximum = pointsList[0];
+                }
                 for (int i=0;i<pointsList.Count;i++)
                     CheckPoint(pointsList[i], true, true);
             }
@@ -159,16 +165,16 @@ namespace GalviVia.Chart
 
         private void FindMaximum()
         {
-            // The rescan starts from the default. If every point lies on one side of it, the
-            // default stays as the result.
-            maximum = defaultMaximum;
+            // The rescan starts from the first point. The default is the result only when the
+            // collection is empty.
+            maximum = points.Count > 0 ? points[0] : defaultMaximum;
             for (int i = 0; i < points.Count; i++)
                 CheckPoint(points[i], false, true);
         }
 
         private void FindMinimum()
         {
-            minimum = defaultMinimum;
+            minimum = points.Count > 0 ? points[0] : defaultMinimum;
             for (int i = 0; i < points.Count; i++)
                 CheckPoint(points[i], true, false);
         }
