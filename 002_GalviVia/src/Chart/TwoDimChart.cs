@@ -264,7 +264,10 @@ namespace GalviVia.Chart
                 DrawMinMax(g);
                 DrawLegend(g);
                 // Clones before disposing the drawing bitmap, so the stored frame outlives c.
+                Bitmap previous = chart;
                 chart = (Bitmap)c.Clone();
+                if (previous != null)
+                    previous.Dispose();
                 g.Dispose();
                 c.Dispose();
             }
