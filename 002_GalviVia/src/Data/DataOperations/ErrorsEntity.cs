@@ -45,13 +45,15 @@ namespace GalviVia.Data.DataOperations
                 
             }
             // After the log, an out-of-range index is clamped, not rejected. With zero stored
-            // errors the clamp gives -1.
+            // errors the clamp gives -1, and an empty error is returned.
             if (index >= _dataStructure.LiczbaZapisanychBledow)
             {
                 index = _dataStructure.LiczbaZapisanychBledow - 1;
             }
             else if (index < 0)
                 index = 0;
+            if (index < 0)
+                return new DatedError();
 
             DatedError error = new DatedError();
             error.Code = GetCode(index);
