@@ -81,7 +81,7 @@ namespace GalviVia.Data.DataOperations
     /// </summary>
     public void SaveAll(Delegate UpdateStatus)
     {
-      // A null delegate is only logged; the invocation in the loop below still runs on it.
+      // A null delegate is only logged; the invocation in the loop below is then skipped.
       if (UpdateStatus == null)
         Logger.LogTraceMessage("Delegat nie wskazuje na zadna metode!", NotificationType.Silent, true);
 
@@ -96,7 +96,8 @@ namespace GalviVia.Data.DataOperations
             for (int i = 0; i < 5; i++)
             {
               SetGasTemperatureEnrichmentMapCharPointsData((byte)i, *pByte++);
-              UpdateStatus.DynamicInvoke();
+              if (UpdateStatus != null)
+                UpdateStatus.DynamicInvoke();
               Thread.Sleep(portCommandDelay);
             }
           }
