@@ -435,9 +435,9 @@ namespace GalviVia.Data.OBD.Hard
                 if (data.Length == 1)
                 {
                     result = true;
-                    // 128 is treated as zero trim. Example: 192 gives (64)*100/255 ≈ 25.1; 0 gives
-                    // about -50.2.
-                    return ((float)data[0] - 128.0f) * 100.0f / 255.0f;
+                    // 128 is treated as zero trim. Example: 192 gives (64)*100/128 = 50; 0 gives
+                    // -100.
+                    return ((float)data[0] - 128.0f) * 100.0f / 128.0f;
                 }
             }
             result = false;
@@ -453,7 +453,7 @@ namespace GalviVia.Data.OBD.Hard
                 if (data.Length == 1)
                 {
                     result = true;
-                    return ((float)data[0] - 128.0f) * 100.0f / 255.0f;
+                    return ((float)data[0] - 128.0f) * 100.0f / 128.0f;
                 }
             }
             result = false;
@@ -469,7 +469,7 @@ namespace GalviVia.Data.OBD.Hard
                 if (data.Length == 1)
                 {
                     result = true;
-                    return ((float)data[0] - 128.0f) * 100.0f / 255.0f;
+                    return ((float)data[0] - 128.0f) * 100.0f / 128.0f;
                 }
             }
             result = false;
@@ -485,7 +485,7 @@ namespace GalviVia.Data.OBD.Hard
                 if (data.Length == 1)
                 {
                     result = true;
-                    return ((float)data[0] - 128.0f) * 100.0f / 255.0f;
+                    return ((float)data[0] - 128.0f) * 100.0f / 128.0f;
                 }
             }
             result = false;
@@ -634,19 +634,18 @@ namespace GalviVia.Data.OBD.Hard
                 byte[] data = pids[PIDCode.CommandedSecondaryAirStatus].GetData();
                 if (data.Length == 1)
                 {
-                    // Each shifted value is an int, so it is nonzero whenever data[0] is nonzero.
-                    // This means the first branch is taken for any nonzero byte.
-                    if (Convert.ToBoolean(data[0] << 7))
+                    // Each branch tests one status bit; the lowest set bit decides the status.
+                    if (Convert.ToBoolean(data[0] & 0x01))
                     {
                         result = true;
                         return "Upstream of catalytic converter";
                     }
-                    else if (Convert.ToBoolean(data[0] << 6))
+                    else if (Convert.ToBoolean(data[0] & 0x02))
                     {
                         result = true;
                         return "Downstream of catalytic converter";
                     }
-                    else if (Convert.ToBoolean(data[0] << 5))
+                    else if (Convert.ToBoolean(data[0] & 0x04))
                     {
                         result = true;
                         return "From the outside atmosphere or off";
@@ -667,7 +666,7 @@ namespace GalviVia.Data.OBD.Hard
                 {
                     // Example: a raw value of 180 gives 0.9 V. A second byte of 128 gives 0 %.
                     voltageValue = (float)data[0] * 0.005f;
-                    percentValue = ((float)data[1] - 128.0f) * 100.0f / 255.0f;
+                    percentValue = ((float)data[1] - 128.0f) * 100.0f / 128.0f;
                     return true;
                 }
             }
@@ -685,7 +684,7 @@ namespace GalviVia.Data.OBD.Hard
                 if (data.Length == 2)
                 {
                     voltageValue = (float)data[0] * 0.005f;
-                    percentValue = ((float)data[1] - 128.0f) * 100.0f / 255.0f;
+                    percentValue = ((float)data[1] - 128.0f) * 100.0f / 128.0f;
                     return true;
                 }
             }
@@ -703,7 +702,7 @@ namespace GalviVia.Data.OBD.Hard
                 if (data.Length == 2)
                 {
                     voltageValue = (float)data[0] * 0.005f;
-                    percentValue = ((float)data[1] - 128.0f) * 100.0f / 255.0f;
+                    percentValue = ((float)data[1] - 128.0f) * 100.0f / 128.0f;
                     return true;
                 }
             }
@@ -721,7 +720,7 @@ namespace GalviVia.Data.OBD.Hard
                 if (data.Length == 2)
                 {
                     voltageValue = (float)data[0] * 0.005f;
-                    percentValue = ((float)data[1] - 128.0f) * 100.0f / 255.0f;
+                    percentValue = ((float)data[1] - 128.0f) * 100.0f / 128.0f;
                     return true;
                 }
             }
@@ -739,7 +738,7 @@ namespace GalviVia.Data.OBD.Hard
                 if (data.Length == 2)
                 {
                     voltageValue = (float)data[0] * 0.005f;
-                    percentValue = ((float)data[1] - 128.0f) * 100.0f / 255.0f;
+                    percentValue = ((float)data[1] - 128.0f) * 100.0f / 128.0f;
                     return true;
                 }
             }
@@ -757,7 +756,7 @@ namespace GalviVia.Data.OBD.Hard
                 if (data.Length == 2)
                 {
                     voltageValue = (float)data[0] * 0.005f;
-                    percentValue = ((float)data[1] - 128.0f) * 100.0f / 255.0f;
+                    percentValue = ((float)data[1] - 128.0f) * 100.0f / 128.0f;
                     return true;
                 }
             }
@@ -775,7 +774,7 @@ namespace GalviVia.Data.OBD.Hard
                 if (data.Length == 2)
                 {
                     voltageValue = (float)data[0] * 0.005f;
-                    percentValue = ((float)data[1] - 128.0f) * 100.0f / 255.0f;
+                    percentValue = ((float)data[1] - 128.0f) * 100.0f / 128.0f;
                     return true;
                 }
             }
@@ -793,7 +792,7 @@ namespace GalviVia.Data.OBD.Hard
                 if (data.Length == 2)
                 {
                     voltageValue = (float)data[0] * 0.005f;
-                    percentValue = ((float)data[1] - 128.0f) * 100.0f / 255.0f;
+                    percentValue = ((float)data[1] - 128.0f) * 100.0f / 128.0f;
                     return true;
                 }
             }
@@ -812,12 +811,12 @@ namespace GalviVia.Data.OBD.Hard
                 byte[] data = pids[PIDCode.ReadError].GetData();
                 if (data.Length == 6)
                 {
-                    // The reply holds three 2-byte codes. A pair whose first byte is 0 counts as
+                    // The reply holds three 2-byte codes. A pair whose two bytes are both 0 counts as
                     // an empty slot and is skipped; when every slot is empty the method returns an
                     // empty array with result true.
                     for (int i = 0; i < 6; i += 2)
                     {
-                        if (data[i] != 0)
+                        if (data[i] != 0 || data[i + 1] != 0)
                         {
                             errorCode.Remove(0, errorCode.Length);
                             // The top two bits pick the letter. The remaining 14 bits are written
