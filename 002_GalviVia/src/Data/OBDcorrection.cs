@@ -12,11 +12,13 @@ namespace GalviVia.Data
     private int[] updatesCount;
     private int maxCount = 600;
     private int priv_n;
+    private int[] cellIterCount;
     private int iter_weakning = 4;
     public OBDcorrection()
     {
       measureList = new List<Double>[12];
       updatesCount = new int[12];
+      cellIterCount = new int[12];
       for (int i = 0; i < 12; i++)
         measureList[i] = new List<Double>();
     }
@@ -49,12 +51,14 @@ namespace GalviVia.Data
           score += y;
         score /= x;
         list.RemoveAt(0);
-        priv_n += 1;
+        cellIterCount[currentCell] += 1;
+        priv_n = cellIterCount[currentCell];
       }
       else
       {
         score = list[list.Count - 1];
-        priv_n = iter_weakning - 1;
+        cellIterCount[currentCell] = iter_weakning - 1;
+        priv_n = cellIterCount[currentCell];
       }
       // The divisor grows by one every four full-window updates, damping later corrections; it
       // starts at 5 and reaches 6 after four more.
