@@ -305,6 +305,9 @@ namespace GalviVia.Data
             if ((petrolAllPonits.Count < 20) || (gasAllPoints.Count < 20)) 
                 return;
 
+            CalculateApproximationFunction(6, true);
+            CalculateApproximationFunction(6, false);
+
             for(int idx = 1; idx < 13; idx++) 
             {
                 // Midpoint between two adjacent map times. For example, times 2 and 3 give 2.5.
