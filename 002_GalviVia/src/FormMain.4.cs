@@ -350,6 +350,12 @@ namespace GalviVia
                 this.HardOBDVisualizationBW.CancelAsync();
             }
             Thread.Sleep(200);
+            // The completed handler runs on this thread, so messages are pumped until it has run.
+            while (this.HardOBDVisualizationBW.IsBusy)
+            {
+                Thread.Sleep(100);
+                Application.DoEvents();
+            }
             // When called with checkOBDEnabled set, detection runs only if OBD is already enabled
             // on the controller.
             if (checkOBDEnabled && !this.eeprom.ObdEn)
