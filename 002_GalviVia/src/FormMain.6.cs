@@ -771,10 +771,10 @@ namespace GalviVia
             else
             {
                 // On restore, every row gets an equal share and every oscilloscope becomes
-                // visible. This assumes RowCount equals the number of oscilloscopes; the filler
-                // row added by minimize would break that.
-                float restPart = (float) 100/tableLayoutPanelOscilloscopes.RowCount;
-                for (int i = 0; i < tableLayoutPanelOscilloscopes.RowCount; i++)
+                // visible. Only the oscilloscope rows are resized, so a filler row added by
+                // minimize is not indexed.
+                float restPart = (float) 100/oscilloscopes.Count;
+                for (int i = 0; i < oscilloscopes.Count; i++)
                 {
                     tableLayoutPanelOscilloscopes.RowStyles[i] = new RowStyle(SizeType.Percent, restPart);
                     oscilloscopes[i].Visible = true;
