@@ -41,7 +41,7 @@ namespace GalviVia
             this.linearScaleStateIndicatorComponent41.Size = new System.Drawing.SizeF(58.5702F, 8F);
             scaleIndicatorState1.IntervalLength = 30F;
             scaleIndicatorState1.Name = "Colored";
-            scaleIndicatorState1.ShapeType = DevExpress.XtraGauges.Core.Model.StateIndicatorShapeType.RightTriangle1;
+            scaleIndicatorState1.ShapeType = DevExpress.XtraGauges.Core.Model.StateIndicatorShapeType.RightTriangle;
             scaleIndicatorState1.StartValue = 70F;
             scaleIndicatorState2.IntervalLength = 90F;
             scaleIndicatorState2.Name = "Empty";
