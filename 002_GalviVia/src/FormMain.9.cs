@@ -29,7 +29,12 @@ namespace GalviVia
             float infinityPoint = mapCharacteristicPoints.GetMapYValue(10) + 1;
 
             // A map has one more value than breakpoints: value 11 belongs to the infinity point
-            // added here, while the collection already holds the points for the breakpoints.
+            // added here after the points for the breakpoints, which are rebuilt on every paint.
+            mapCollection.RemoveAll();
+            for (int pointCounter = 0; pointCounter < GlobalConst.MapSizeWithoutOutside; pointCounter++)
+            {
+                mapCollection.AddPoint(new PointF(mapCharacteristicPoints.GetMapYValue(pointCounter), standardMap.GetValue(pointCounter)));
+            }
             mapCollection.AddPoint(new PointF(infinityPoint, standardMap.GetValue(11)));
 
             Axis axis = new Axis();
