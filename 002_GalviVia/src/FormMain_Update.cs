@@ -440,11 +440,11 @@ namespace GalviVia
 					GalviVia.Data.DataStructures.Injector injector = eeprom.Injectors[eeprom.RodzajWtryskiwaczy - 1];
 					// The scale range is the nozzle min-max span widened by half the span on each
 					// side. For example, with min 2 and max 3, num is 0.5 and the range is 3.5 -
-					// 1.5 = 2. So a NozzleValue of 1 shows 50%, while the 25-75% band corresponds
-					// to the catalogue min and max. The nozzle value is divided by this width only
-					// and is not offset by the lower bound.
+					// 1.5 = 2. So a NozzleValue of 2.5 shows 50%, while the 25-75% band corresponds
+					// to the catalogue min and max. The nozzle value is offset by the lower bound
+					// before it is divided by this width.
 					num = (injector.NozzleMaximum - eeprom.Injectors[eeprom.RodzajWtryskiwaczy - 1].NozzleMinimum) / 2f;
-					this.linearScaleComponent2.Value = visualization.NozzleValue() / (eeprom.Injectors[eeprom.RodzajWtryskiwaczy - 1].NozzleMaximum + num - (eeprom.Injectors[eeprom.RodzajWtryskiwaczy - 1].NozzleMinimum - num)) * 100;
+					this.linearScaleComponent2.Value = (visualization.NozzleValue() - (eeprom.Injectors[eeprom.RodzajWtryskiwaczy - 1].NozzleMinimum - num)) / (eeprom.Injectors[eeprom.RodzajWtryskiwaczy - 1].NozzleMaximum + num - (eeprom.Injectors[eeprom.RodzajWtryskiwaczy - 1].NozzleMinimum - num)) * 100;
 					if (this.linearScaleComponent2.Value < 25)
 					{
 						this.labelNozzleStatus.ForeColor = Color.Red;
