@@ -893,7 +893,7 @@ namespace GalviVia.Forms
 
                 if (MapXPoints[index - 1].Value >= MapXPoints[index].Value)
                 {
-                    MapXPoints[index].Value = MapXPoints[index - 1].Value + 100;
+                    MapXPoints[index].Value = Math.Min(MapXPoints[index - 1].Value + 100, MapXPoints[index].Maximum);
                 }
             }
         }
@@ -913,7 +913,7 @@ namespace GalviVia.Forms
                 {
                     if (MapXPoints[i].Value <= MapXPoints[i - 1].Value)
                     {
-                        MapXPoints[i].Value = MapXPoints[i - 1].Value + 100;
+                        MapXPoints[i].Value = Math.Min(MapXPoints[i - 1].Value + 100, MapXPoints[i].Maximum);
                     }
                 }
                 textBoxMapXPointLast.Text = String.Format("+{0}", MapXPoints[MapXPoints.Count - 1].Value);
