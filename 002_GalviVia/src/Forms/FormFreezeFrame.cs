@@ -129,20 +129,24 @@ namespace GalviVia.Forms
             // wpisanie DTC do comboBoxa
             if (comboBoxFreezeFrameCode.Items.Count == 0)
             {
-                // The selector is filled only on the first call. Null slots are skipped, so a
-                // selector index matches a collection index only while no earlier slot is null.
+                // The selector is filled only on the first call. Null slots get a "--" entry, so a
+                // selector index always matches a collection index.
                 for (int i = 0; i < freezeFrames.Count; i++)
                 {
                     if (freezeFrames[i] != null)
                     {
                         comboBoxFreezeFrameCode.Items.Add(freezeFrames[i].FreezeDTC);
                     }
+                    else
+                    {
+                        comboBoxFreezeFrameCode.Items.Add("--");
+                    }
                 }
             }
 
             // When not every frame is valid there are three outcomes: no frames closes the dialog,
             // no valid frame closes it, and asking for a frame other than the first valid one
-            // shows "--" everywhere.
+            // shows the first valid one instead.
             if (!freezeFrames.CorrectDataReceived)
             {
                 if (freezeFrames.Count == 0)
@@ -170,9 +174,9 @@ namespace GalviVia.Forms
                     MessageBox.Show("Brak zamrozonych ramek dla tego błędu!\n " +
                     "Zostaną wyświetlone ramki dla pierwszego błędu", "Informacja",
                     MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    // Puts "--" in every box and leaves the selector as it is.
+                    // Puts "--" in every box, then the first valid frame is shown.
                     ClearControls();
-                    return;
+                    freezeFrameNo = i;
                 }
             }
             #endregion
@@ -341,7 +345,7 @@ namespace GalviVia.Forms
 
                     case PIDCode.OxygenSensorBank2Sensor1:
                         freezeFrames[freezeFrameNo].GetOxygenSensorValues(
-                            true, 1, out s21, out f21);
+                            false, 1, out s21, out f21);
                         this.textBoxOBDOxygenSensorBank2VoltageSensor1.Text =
                             string.Format("{0:F2}", s21);
                         this.textBoxOBDOxygenSensorBank2ShortTermSensor1.Text =
@@ -350,7 +354,7 @@ namespace GalviVia.Forms
 
                     case PIDCode.OxygenSensorBank2Sensor2:
                         freezeFrames[freezeFrameNo].GetOxygenSensorValues(
-                            true, 2, out s22, out f22);
+                            false, 2, out s22, out f22);
                         this.textBoxOBDOxygenSensorBank2VoltageSensor2.Text =
                             string.Format("{0:F2}", s22);
                         this.textBoxOBDOxygenSensorBank2ShortTermSensor2.Text =
@@ -359,7 +363,7 @@ namespace GalviVia.Forms
 
                     case PIDCode.OxygenSensorBank2Sensor3:
                         freezeFrames[freezeFrameNo].GetOxygenSensorValues(
-                            true, 3, out s23, out f23);
+                            false, 3, out s23, out f23);
                         this.textBoxOBDOxygenSensorBank2VoltageSensor3.Text =
                             string.Format("{0:F2}", s23);
                         this.textBoxOBDOxygenSensorBank2ShortTermSensor3.Text =
@@ -368,7 +372,7 @@ namespace GalviVia.Forms
 
                     case PIDCode.OxygenSensorBank2Sensor4:
                         freezeFrames[freezeFrameNo].GetOxygenSensorValues(
-                            true, 4, out s24, out f24);
+                            false, 4, out s24, out f24);
                         this.textBoxOBDOxygenSensorBank2VoltageSensor4.Text =
                             string.Format("{0:F2}", s24);
                         this.textBoxOBDOxygenSensorBank2ShortTermSensor4.Text =
