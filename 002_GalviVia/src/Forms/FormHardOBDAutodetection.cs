@@ -128,6 +128,12 @@ namespace GalviVia.Forms
             // 100 ms apart.
             for (int j = 0; j < 10; j++)
             {
+              if (autodetectionBW.CancellationPending)
+              {
+                e.Cancel = true;
+                return;
+              }
+
               // Once protocolConnected is set, progress 0 and 1 select status messages instead of
               // a protocol name.
               autodetectionBW.ReportProgress(0);
@@ -147,6 +153,11 @@ namespace GalviVia.Forms
                 for (int k = 0; k < 10; k++)
                 {
                   Thread.Sleep(100);
+                  if (autodetectionBW.CancellationPending)
+                  {
+                    e.Cancel = true;
+                    return;
+                  }
                   // errorCodes keeps the last read even when that read failed.
                   errorCodes = ReadErrorCodes(out result);
 
@@ -210,6 +221,10 @@ namespace GalviVia.Forms
     {
       this.buttonCancel.Text = "OK";
       this.progressBar.Visible = false;
+      if (e.Error != null)
+      {
+        this.protocolConnected = Protocol.None;
+      }
       if (this.protocolConnected != Protocol.None)
       {
         this.labelInformation.Text = "Nawiązano połączenie";
