@@ -105,7 +105,8 @@ namespace GalviVia.Data.DataOperations
             for (byte i = 0; i < count; i++)
             {
               SaveEeprom2Data(i, *pByte);
-              UpdateStatus.DynamicInvoke();
+              if (UpdateStatus != null)
+                UpdateStatus.DynamicInvoke();
               Thread.Sleep(portCommandDelay);
               pByte++;
             }
