@@ -198,9 +198,8 @@ namespace GalviVia.Data.OBD.Interface
 
             for (int i = 0; i < data.Length; i += 2)
             {
-                // Pairs whose first byte is 0 are skipped as padding. A code with a zero first
-                // byte but a nonzero second byte is skipped too.
-                if (data[i] != 0)
+                // Pairs whose two bytes are both 0 are skipped as padding.
+                if (data[i] != 0 || data[i + 1] != 0)
                 {
                     tmp.Remove(0, tmp.Length);
                     #region Type of MCM
