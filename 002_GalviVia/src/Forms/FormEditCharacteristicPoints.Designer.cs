@@ -875,7 +875,7 @@ namespace GalviVia.Forms
 
                 if (MapYPoints[index - 1].Value >= MapYPoints[index].Value)
                 {
-                    MapYPoints[index].Value = MapYPoints[index - 1].Value + (decimal)0.5;
+                    MapYPoints[index].Value = Math.Min(MapYPoints[index - 1].Value + (decimal)0.5, MapYPoints[index].Maximum);
                 }
             }
         }
@@ -935,7 +935,7 @@ namespace GalviVia.Forms
                 {
                     if (MapYPoints[i].Value <= MapYPoints[i - 1].Value)
                     {
-                        MapYPoints[i].Value = MapYPoints[i - 1].Value + (decimal)0.5;
+                        MapYPoints[i].Value = Math.Min(MapYPoints[i - 1].Value + (decimal)0.5, MapYPoints[i].Maximum);
                     }
                 }
                 textBoxMapYPointLast.Text = String.Format("+{0:F1}", MapYPoints[MapYPoints.Count - 1].Value);
