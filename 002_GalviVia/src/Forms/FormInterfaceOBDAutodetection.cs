@@ -263,6 +263,10 @@ namespace GalviVia.Forms
     private void AutodetectionCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
       this.buttonCancel.Text = resource.GetString("ok");
+      if (e.Error != null)
+      {
+        this.protocolConnected = Protocol.None;
+      }
 
       // On success the bar stays at its last value; only failure hides it.
       if (this.protocolConnected != Protocol.None)
