@@ -416,7 +416,10 @@ namespace GalviVia
         private void OscilloscopesProgressChanged(object sender, ProgressChangedEventArgs e)
         {
             // Pressure
+            Image previous = pictureBoxOscPressure.Image;
             pictureBoxOscPressure.Image = (Image)pressureOscilloscope.Chart;
+            if (previous != null)
+                previous.Dispose();
             pictureBoxOscPressure.Update();
             if (pressureOscilloscope.ResetNeeded)
             {
@@ -429,7 +432,10 @@ namespace GalviVia
                 pressureOscilloscope.ChartGraphicArea.Axis.XMin = 0;
             }
             // Revolutions
+            previous = pictureBoxOscRevolutions.Image;
             pictureBoxOscRevolutions.Image = (Image)revolutionsOscilloscope.Chart;
+            if (previous != null)
+                previous.Dispose();
             pictureBoxOscRevolutions.Update();
             if (revolutionsOscilloscope.ResetNeeded)
             {
@@ -440,7 +446,10 @@ namespace GalviVia
                 revolutionsOscilloscope.ChartGraphicArea.Axis.XMin = 0;
             }
             // Temperature
+            previous = pictureBoxOscTemperature.Image;
             pictureBoxOscTemperature.Image = (Image)temperatureOscilloscope.Chart;
+            if (previous != null)
+                previous.Dispose();
             pictureBoxOscTemperature.Update();
             if (temperatureOscilloscope.ResetNeeded)
             {
@@ -451,7 +460,10 @@ namespace GalviVia
                 temperatureOscilloscope.ChartGraphicArea.Axis.XMin = 0;
             }
             // Injectors
+            previous = pictureBoxOscInjectors.Image;
             pictureBoxOscInjectors.Image = (Image)injectorsOscilloscope.Chart;
+            if (previous != null)
+                previous.Dispose();
             pictureBoxOscInjectors.Update();
             if (injectorsOscilloscope.ResetNeeded)
             {
