@@ -105,7 +105,8 @@ namespace GalviVia.Tests.Jobs
 
         /// <summary>
         /// J16: the plots fill with live data; a new time base restarts them on its range and the
-        /// temperature option drops the reducer series.
+        /// temperature option drops the reducer series; with all four plots minimized, one
+        /// maximized and restored brings them all back.
         /// </summary>
         [Fact]
         public void OscilloscopesDrawLiveDataOnTheChosenTimeBase()
@@ -125,6 +126,11 @@ namespace GalviVia.Tests.Jobs
                 var temperature = main.Get<Oscilloscope>("temperatureOscilloscope").ChartDataSet;
                 Assert.True(main.Pump(() => temperature.GetPointsCollection(GlobalConst.GasTemperaturePCName).Points.Count > 5));
                 Assert.Empty(temperature.GetPointsCollection(GlobalConst.ReducerTemperaturePCName).Points);
+                foreach (string plot in new[] { "Pressure", "Revolutions", "Temperature", "Injectors" })
+                    main.Click("buttonOsc" + plot + "Minimize_Click");
+                main.Click("buttonOscPressureMaximize_Click");
+                main.Click("buttonOscPressureMaximize_Click");
+                Assert.True(main.Get<Oscilloscope>("injectorsOscilloscope").Visible);
             });
         }
 

@@ -176,8 +176,9 @@ namespace GalviVia.Tests.Jobs
         }
 
         /// <summary>
-        /// J37: the "long injections" preset with one injection time typed below its neighbour
-        /// (moved just above it) reaches the ECU's characteristic points and the map headers.
+        /// J37: an rpm point set to its maximum lifts the next one only up to that maximum; the
+        /// "long injections" preset with one injection time typed below its neighbour (moved just
+        /// above it) reaches the ECU's characteristic points and the map headers.
         /// </summary>
         [Fact]
         public void CharacteristicPointsPresetIsWritten()
@@ -191,6 +192,11 @@ namespace GalviVia.Tests.Jobs
 
                 main.Answer = dialog =>
                 {
+                    var fifthRpm = Field<System.Collections.Generic.List<NumericUpDown>>(dialog, "MapXPoints")[4];
+                    fifthRpm.Value = fifthRpm.Maximum;
+                    dialog.GetType().GetMethod("NumericUpDownMapXValidated", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(dialog, new object[] { fifthRpm, EventArgs.Empty });
+                    Assert.Equal(fifthRpm.Maximum, Field<System.Collections.Generic.List<NumericUpDown>>(dialog, "MapXPoints")[5].Value);
                     dialog.GetType().GetMethod("buttonLongInjectionsSetting_Click", BindingFlags.Instance | BindingFlags.NonPublic)
                         .Invoke(dialog, new object[] { null, EventArgs.Empty });
                     var fourth = Field<System.Collections.Generic.List<NumericUpDown>>(dialog, "MapYPoints")[4];

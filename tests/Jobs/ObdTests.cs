@@ -56,7 +56,8 @@ namespace GalviVia.Tests.Jobs
 
         /// <summary>
         /// J45, the ECU's own OBD: with no adapter answering, connecting falls back to hard OBD,
-        /// which finds KWP 2000 fast and shows the fuel trims the ECU's frame carries.
+        /// which finds KWP 2000 fast and shows the fuel trims the ECU's frame carries (the
+        /// stand-in's long-term trim is 1 % on petrol and 4 % on gas).
         /// </summary>
         [Fact]
         public void WithNoAdapterConnectFindsTheEcusOwnObd()
@@ -69,7 +70,8 @@ namespace GalviVia.Tests.Jobs
                     Connect(main);
                     Assert.Equal("KWP 2000 FAST", main.Get<Label>("labelOBDProtocol").Text);
                     Assert.True(main.Busy("HardOBDVisualizationBW"));
-                    Assert.True(main.Pump(() => float.TryParse(main.Get<TextBox>("textBoxOBDLongCorrection").Text, out _)));
+                    Assert.True(main.Pump(() => float.TryParse(main.Get<TextBox>("textBoxOBDLongCorrection").Text, out float trim)
+                        && (Math.Abs(trim - 1) < 0.5 || Math.Abs(trim - 4) < 0.5)));
                     Assert.True(main.Pump(() => float.TryParse(main.Get<TextBox>("textBoxOBDShortCorrection").Text, out _)));
                 }, connect: false);
             }
