@@ -40,18 +40,18 @@ namespace GalviVia
 
         #endregion // Private variables and object declaration
 
-        #region bm function
+        #region ReadHardOBDErrorCodes function
 
         /// <summary>
         /// Refreshes every hard OBD value first, so the codes come from the data just read. Throws
         /// if hardOBD is still null, and result is set by GetErrorCodes.
         /// </summary>
-        private string[] bm(out bool result)
+        private string[] ReadHardOBDErrorCodes(out bool result)
         {
             hardOBD.GetAllData(true);
             return hardOBD.GetErrorCodes(out result);
         }
 
-        #endregion // bm function
+        #endregion // ReadHardOBDErrorCodes function
     }
 }

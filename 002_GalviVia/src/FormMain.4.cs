@@ -381,7 +381,7 @@ namespace GalviVia
             // Marks the error-code PID and reads it right away, so the following ReadErrorCodes
             // call sees fresh data.
             hardOBDAutodetection.MarkErrorCode = delegate { this.hardOBD.MarkPid(HardOBDPid.ReadError); this.hardOBD.ReadPids(); };
-            hardOBDAutodetection.ReadErrorCodes = bm;
+            hardOBDAutodetection.ReadErrorCodes = ReadHardOBDErrorCodes;
             hardOBDAutodetection.ReadCorrections = delegate { this.hardOBD.ReadOBDCorrections(); };
             if (hardOBDAutodetection.ShowDialog() == DialogResult.OK)
             {
