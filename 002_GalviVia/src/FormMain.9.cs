@@ -749,7 +749,7 @@ namespace GalviVia
             FormDiagnostics.TestGasInjector += new FormDiagnostics.TestGasInjectorDelegate(eeprom.RunGasInjectorTest);
             // These delegates read the live visualization state on each call, so the diagnostics
             // form always sees current ignition and rpm values.
-            FormDiagnostics.IgnitionOff += delegate { return visualization.StacIn; };
+            FormDiagnostics.IgnitionOn += delegate { return visualization.StacIn; };
             FormDiagnostics.RpmValue += delegate { return visualization.Rpm(eeprom.COIL); };
             // Buzzer, valve and clip commands are sent together with the current emulation flag.
             FormDiagnostics.EnableBuzzer += delegate(bool enabled) { eeprom.EnableBuzzer(visualization.EnEmu, enabled); };

@@ -32,8 +32,8 @@ namespace GalviVia.Forms
         /// </summary>
         public delegate void TestGasInjectorDelegate(byte index);
         public TestGasInjectorDelegate TestGasInjector;
-        public delegate bool IgnitionOffDelegate();
-        public IgnitionOffDelegate IgnitionOff;
+        public delegate bool IgnitionOnDelegate();
+        public IgnitionOnDelegate IgnitionOn;
         public delegate ushort RpmValueDelegate();
         public RpmValueDelegate RpmValue;
         public delegate void EnableBuzzerOrValvesDelagete(bool enabled);
@@ -115,7 +115,7 @@ namespace GalviVia.Forms
         {
             // An RPM value above zero counts as a running engine and blocks the test, even when
             // the ignition reports on.
-            if (!IgnitionOff() || RpmValue() > 0)
+            if (!IgnitionOn() || RpmValue() > 0)
             {
                 MessageBox.Show("Test cewek wtryskiwacza gazowego jest mozliwy tylko po wylaczeniu silnika " +
                     "i wlaczeniu stacyjki", "Test cewek wtryskiwacza gazowego", MessageBoxButtons.OK, MessageBoxIcon.Exclamation,
