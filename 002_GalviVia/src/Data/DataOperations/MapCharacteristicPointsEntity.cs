@@ -41,7 +41,8 @@ namespace GalviVia.Data.DataOperations
                 for (int count = 17,i=0; count > 0; count--,i++)
                 {
                     // Walks count from 17 down to 1, so pair (35,34) goes to slot 0 and pair (3,2)
-                    // to slot 16. Values are stored in reverse of reply order.
+                    // to slot 16. Values are stored in reverse of reply order, as the controller
+                    // sends its table from the last word down.
                     byteBuffer[0] = _readBuffer[count * 2 + 1];
                     byteBuffer[1] = _readBuffer[count * 2];
                     _buffer[i] = BitConverter.ToUInt16(byteBuffer, 0);

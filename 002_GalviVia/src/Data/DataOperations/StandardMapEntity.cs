@@ -62,8 +62,8 @@ namespace GalviVia.Data.DataOperations
 
             // wpisanie do ramu
             Array.Copy(Commands.SetRamStandardMapData, 0, buffer, 0, 1);
-            // The RAM write reuses the buffer from the delete step, so byte 2 is set again here to
-            // overwrite the stale value.
+            // The RAM write reuses the buffer from the delete step. Byte 2 repeats the cell index,
+            // as in the other one-byte RAM writes; the value byte follows.
             buffer.SetValue(c, 1);
             buffer.SetValue(c, 2);
             buffer.SetValue(tmp[1], 3);

@@ -56,7 +56,8 @@ namespace GalviVia.Data.LevelSensors
         }
 
         /// <summary>
-        /// Never assigned, so it always returns 0, which is also the index of the first preset.
+        /// Never assigned, so it is always 0: the sensor type's first choice, the custom sensor.
+        /// The presets follow it, so a preset's list index is its stored type less 1.
         /// </summary>
         public int CustomLevelSensorIndex
         {
