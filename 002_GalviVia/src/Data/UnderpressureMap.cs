@@ -328,7 +328,7 @@ namespace GalviVia.Data
                         
                 // Pressure the petrol curve gives at this time. The gas curve is then inverted to
                 // find the time that produces the same pressure.
-                double texp_p = Polygon(petrolCoeff, 6, 0, actual_p);
+                double texp_p = Polynomial(petrolCoeff, 6, 0, actual_p);
                 double time_in_metrics;
                 if (!CalcTimeFromPressure(gasCoeff, texp_p, actual_p, out time_in_metrics)) 
                 {
@@ -346,7 +346,7 @@ namespace GalviVia.Data
             }
 
             // filtrowanie do wygładzenia wykresu
-            ft(res, 1, 12, corrValue);
+            SmoothTable(res, 1, 12, corrValue);
 
             for (int idx = 1; idx < 13; idx++) 
             {
@@ -415,13 +415,13 @@ namespace GalviVia.Data
             for (double d = 0; d < range; d += 0.1) 
             {
                 x[1] = time + d;
-                if (x[1] < maxV && Polygon(coeff2, 6, 0, x[1])*Polygon(coeff2, 6, 0, x[1] + 0.1) <= 0)
+                if (x[1] < maxV && Polynomial(coeff2, 6, 0, x[1])*Polynomial(coeff2, 6, 0, x[1] + 0.1) <= 0)
                 {
                     found = true;
                     break;
                 }
                 x[1] = time - d;
-                if (x[1] > minV && Polygon(coeff2, 6, 0, x[1])*Polygon(coeff2, 6, 0, x[1] + 0.1) <= 0)
+                if (x[1] > minV && Polynomial(coeff2, 6, 0, x[1])*Polynomial(coeff2, 6, 0, x[1] + 0.1) <= 0)
                 {
                     found = true;
                     break;
@@ -434,7 +434,7 @@ namespace GalviVia.Data
             while (Math.Abs(x[0] - x[1]) > eps && attempt > 0)
             {
                 x[0] = x[1];
-                x[1] -= Polygon(coeff2, 6, 0, x[1])/Polygon(coeff2, 5, 6, x[1]);
+                x[1] -= Polynomial(coeff2, 6, 0, x[1])/Polynomial(coeff2, 5, 6, x[1]);
                 attempt--;
             }
 
@@ -454,7 +454,7 @@ namespace GalviVia.Data
         /// <summary>
         /// Horner evaluation of n coefficients starting at ptr, highest power first.
         /// </summary>
-        double Polygon(double[] coeff, int n, int ptr, double t)
+        double Polynomial(double[] coeff, int n, int ptr, double t)
         {
             double res = coeff[ptr];
 
@@ -467,7 +467,7 @@ namespace GalviVia.Data
         /// Weighted moving average over a 1-row table. Near the edges only the in-range weights
         /// count. Both input and output are offset by one, so index 0 is left unused.
         /// </summary>
-        public void ft(double[] table, int rows, int cols, double[] res)
+        public void SmoothTable(double[] table, int rows, int cols, double[] res)
         {
             for (int row = 0; row < rows; row++)
                 for (int col = 0; col < cols; col++)
