@@ -964,7 +964,7 @@ namespace GalviVia.Forms
 
                 for (int i = 0; i < 11; ++i)
                 {
-                    retList.Add((float)(float)MapYPoints[i].Value);
+                    retList.Add((float)MapYPoints[i].Value);
                 }
                 return retList;
             }
