@@ -9,7 +9,7 @@ namespace GalviVia.Tests.Chart
         [Fact]
         public void OscilloscopeDrawsItsSeriesInThePlotArea()
         {
-            // Set up as FormMain.3 sets up the pressure oscilloscope.
+            // Set up as FormMain.LiveWorkers.cs sets up the pressure oscilloscope.
             Oscilloscope oscilloscope = new Oscilloscope("Pressure");
             oscilloscope.ChartGraphicArea.ChartBackColor = Color.White;
             oscilloscope.ChartGraphicArea.Axis.SetConstraints(0, 0, 50, 4);

@@ -20,7 +20,7 @@ namespace GalviVia.Tests.Data
             diffMap.SetShiftValue(2, 2.345f);
             diffMap.SetShiftValue(3, 9f);      // clamped to the shift maximum
 
-            // As FormMain saves (FormMain.7) and loads (FormMain.6) a parameters file.
+            // As FormMain saves (FormMain.MenusAndParameters.cs) and loads (FormMain.MapsAndLayout.cs) a parameters file.
             DriverParameters saved = new DriverParameters();
             saved.SetByteData(advancedMap.DataStructureToByteArray(), typeof(AdvancedMap));
             saved.SetByteData(diffMap.DataStructureToByteArray(), typeof(DifferentialPressureEnrichmentMap));
