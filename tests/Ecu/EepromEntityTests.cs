@@ -8,7 +8,7 @@ namespace GalviVia.Tests.Ecu
     public class EepromEntityTests
     {
         /// <summary>
-        /// J1/J4: the port check accepts the ECU and the settings page fills the EEPROM image.
+        /// The port check accepts the ECU and the settings page fills the EEPROM image.
         /// </summary>
         [Fact]
         public void FindsTheEcuAndReadsItsSettingsPage()

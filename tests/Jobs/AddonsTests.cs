@@ -14,13 +14,13 @@ using Xunit;
 namespace GalviVia.Tests.Jobs
 {
     /// <summary>
-    /// The Extras menu (J10-J12) and the installer's custom action.
+    /// The Extras menu and the installer's custom action.
     /// </summary>
     [Collection("Ecu")]
     public class AddonsTests
     {
         /// <summary>
-        /// J10: the work time shows the total and, under the gas label first, the gas share read
+        /// The work time shows the total and, under the gas label first, the gas share read
         /// from the ECU's counters (the stand-in's gas counter is the larger one).
         /// </summary>
         [Fact]
@@ -40,7 +40,7 @@ namespace GalviVia.Tests.Jobs
         }
 
         /// <summary>
-        /// J4/J11: Reset.lch, loaded as the reset does (FormMain's own steps in the reset's
+        /// Reset.lch, loaded as the reset does (FormMain's own steps in the reset's
         /// order), programs a blank ECU with the defaults, clears its errors and polls again.
         /// </summary>
         [Fact]
@@ -74,7 +74,7 @@ namespace GalviVia.Tests.Jobs
         }
 
         /// <summary>
-        /// J11: with no Reset.lch beside the program (the test host's folder holds none) the reset
+        /// With no Reset.lch beside the program (the test host's folder holds none) the reset
         /// leaves the ECU and the polling as they are.
         /// </summary>
         [Fact]
@@ -95,7 +95,7 @@ namespace GalviVia.Tests.Jobs
         }
 
         /// <summary>
-        /// J12: OK writes the reminder's switch and interval to the ECU; the counter is reset at
+        /// OK writes the reminder's switch and interval to the ECU; the counter is reset at
         /// once, and stays reset when the dialog is then cancelled, which writes nothing else.
         /// </summary>
         [Theory]

@@ -10,7 +10,7 @@ namespace GalviVia.Tests.Jobs
     public class AdvancedTests
     {
         /// <summary>
-        /// J24-J32: each correction's Active box and values are written at once (flag words, the
+        /// Each correction's Active box and values are written at once (flag words, the
         /// injector bit mask, the reducer array, the gas-temperature and pressure-sensor pages);
         /// the next connect shows them, a negative gas-temperature correction too, and the
         /// pressure-sensor flag leaves the reducer vacuum sensor as it was.

@@ -12,7 +12,7 @@ using Xunit;
 namespace GalviVia.Tests.Jobs
 {
     /// <summary>
-    /// Connecting FormMain to the ECU (J1-J5) and closing it (J55).
+    /// Connecting FormMain to the ECU and closing it.
     /// </summary>
     [Collection("Ecu")]
     public class ConnectionTests
@@ -25,7 +25,7 @@ namespace GalviVia.Tests.Jobs
         }
 
         /// <summary>
-        /// J1/J4: the port check finds the ECU, every settings page fills the tabs and live polling starts.
+        /// The port check finds the ECU, every settings page fills the tabs and live polling starts.
         /// </summary>
         [Fact]
         public void ConnectsReadsTheSettingsAndStartsPolling()
@@ -40,9 +40,9 @@ namespace GalviVia.Tests.Jobs
         }
 
         /// <summary>
-        /// J1: at start no port holds the ECU (the stand-in's is not among the system's ports) and
+        /// At start no port holds the ECU (the stand-in's is not among the system's ports) and
         /// the user cancels the scan: the form stays unconnected and nothing is read, and the RPM
-        /// and pressure digits sit on their gauges (J13). A port picked later connects it again (J3).
+        /// and pressure digits sit on their gauges. A port picked later connects it again.
         /// </summary>
         [Fact]
         public void StartWithoutEcuLeavesTheFormUnconnected()
@@ -76,7 +76,7 @@ namespace GalviVia.Tests.Jobs
         }
 
         /// <summary>
-        /// J2: autodetection from the Port menu stops the polling before it scans the ports;
+        /// Autodetection from the Port menu stops the polling before it scans the ports;
         /// cancelled, it leaves the form stopped.
         /// </summary>
         [Fact]
@@ -100,7 +100,7 @@ namespace GalviVia.Tests.Jobs
         }
 
         /// <summary>
-        /// J3: picking the port from the Port menu while connected reconnects, reads the settings
+        /// Picking the port from the Port menu while connected reconnects, reads the settings
         /// again and restarts the live polling.
         /// </summary>
         [Fact]
@@ -119,7 +119,7 @@ namespace GalviVia.Tests.Jobs
         }
 
         /// <summary>
-        /// J3: a port with no ECU answering is reported as such and left closed.
+        /// A port with no ECU answering is reported as such and left closed.
         /// </summary>
         [Fact]
         public void PickingAPortWithoutEcuReportsNoDevice()
@@ -143,7 +143,7 @@ namespace GalviVia.Tests.Jobs
         }
 
         /// <summary>
-        /// J4: an ECU that is not programmed is offered programming; declined, nothing is read.
+        /// An ECU that is not programmed is offered programming; declined, nothing is read.
         /// </summary>
         [Fact]
         public void UnprogrammedEcuDeclinedIsNotRead()
@@ -166,7 +166,7 @@ namespace GalviVia.Tests.Jobs
         }
 
         /// <summary>
-        /// J4: accepted but with no Reset.lch beside the program (the test host's folder holds
+        /// Accepted but with no Reset.lch beside the program (the test host's folder holds
         /// none), reading carries on with the ECU as it is.
         /// </summary>
         [Fact]
@@ -190,7 +190,7 @@ namespace GalviVia.Tests.Jobs
         }
 
         /// <summary>
-        /// J5: when the link is lost the polling ends and the user is asked to reconnect; No
+        /// When the link is lost the polling ends and the user is asked to reconnect; No
         /// leaves every worker stopped.
         /// </summary>
         [Fact]
@@ -215,7 +215,7 @@ namespace GalviVia.Tests.Jobs
         }
 
         /// <summary>
-        /// J55: closing the window stops every worker and closes the port.
+        /// Closing the window stops every worker and closes the port.
         /// </summary>
         [Fact]
         public void ClosingStopsTheWorkersAndClosesThePort()

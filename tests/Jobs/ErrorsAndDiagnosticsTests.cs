@@ -24,7 +24,7 @@ namespace GalviVia.Tests.Jobs
         }
 
         /// <summary>
-        /// J42: the error history lists the ECU's log newest first, each with its date and text.
+        /// The error history lists the ECU's log newest first, each with its date and text.
         /// </summary>
         [Fact]
         public void ErrorHistoryListsTheLogNewestFirst()
@@ -47,7 +47,7 @@ namespace GalviVia.Tests.Jobs
         }
 
         /// <summary>
-        /// J44: with the ignition on and the engine stopped, one coil, all coils in turn, the
+        /// With the ignition on and the engine stopped, one coil, all coils in turn, the
         /// buzzer, the valves and the level indicator reach the ECU, whose live frame shows them.
         /// Each test is cancelled once the ECU has shown it.
         /// </summary>
@@ -113,7 +113,7 @@ namespace GalviVia.Tests.Jobs
         }
 
         /// <summary>
-        /// J44: a coil test is refused with a message while the engine runs, and a coil that the
+        /// A coil test is refused with a message while the engine runs, and a coil that the
         /// ECU does not have (the fifth of four) is disabled and not tested; neither sends a pulse.
         /// </summary>
         [Fact]
@@ -201,7 +201,7 @@ namespace GalviVia.Tests.Jobs
     public class ErrorEraseTests : IClassFixture<EcuFixture>
     {
         /// <summary>
-        /// J43: erasing the errors empties the ECU's log; the re-read list shows only the
+        /// Erasing the errors empties the ECU's log; the re-read list shows only the
         /// "no errors" row. It has a stand-in of its own, so the others keep their log.
         /// </summary>
         [Fact]

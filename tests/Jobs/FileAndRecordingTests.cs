@@ -22,7 +22,7 @@ namespace GalviVia.Tests.Jobs
         public FileAndRecordingTests(EcuFixture ecu) => this.ecu = ecu;
 
         /// <summary>
-        /// J8 then J7: a saved file, after a change in the ECU, loads the saved value back into the ECU.
+        /// A saved file, after a change in the ECU, loads the saved value back into the ECU.
         /// </summary>
         [Fact]
         public void SavedParametersComeBackWhenLoaded()
@@ -57,7 +57,7 @@ namespace GalviVia.Tests.Jobs
         }
 
         /// <summary>
-        /// J9: a session recorded with the engine idling replays on the gauges while the engine is
+        /// A session recorded with the engine idling replays on the gauges while the engine is
         /// stopped; the ECU's own settings stay in FormMain.
         /// </summary>
         [Fact]
@@ -97,7 +97,7 @@ namespace GalviVia.Tests.Jobs
         }
 
         /// <summary>
-        /// J6: with no ECU answering, the Demo button replays a recording: its settings fill the
+        /// With no ECU answering, the Demo button replays a recording: its settings fill the
         /// tabs and its frames drive the gauges. (The dialog's port scan names the port it tries.)
         /// </summary>
         [Fact]

@@ -10,7 +10,7 @@ namespace GalviVia.Tests.Jobs
     public class LanguageTests
     {
         /// <summary>
-        /// J53: the German menu item shows German texts and combo items, keeps the lambda and legend
+        /// The German menu item shows German texts and combo items, keeps the lambda and legend
         /// visibility, and saves the choice; the next FormMain starts in German; the English item
         /// restores the neutral texts.
         /// </summary>
@@ -55,7 +55,7 @@ namespace GalviVia.Tests.Jobs
             main.Click(handler);
         }
 
-        /// <summary>J54: Help, About opens the About box with the program's name and its version.</summary>
+        /// <summary>Help, About opens the About box with the program's name and its version.</summary>
         [Fact]
         public void AboutBoxShowsTheNameAndVersion()
         {

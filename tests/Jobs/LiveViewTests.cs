@@ -25,7 +25,7 @@ namespace GalviVia.Tests.Jobs
         }
 
         /// <summary>
-        /// J13: the current fault and the lambda 1 bar follow the ECU (a 0-1 V probe fills the bar
+        /// The current fault and the lambda 1 bar follow the ECU (a 0-1 V probe fills the bar
         /// by its voltage).
         /// </summary>
         [Fact]
@@ -50,7 +50,7 @@ namespace GalviVia.Tests.Jobs
         }
 
         /// <summary>
-        /// J14: Petrol, then Space (to gas), then Auto switch the ECU and light their buttons.
+        /// Petrol, then Space (to gas), then Auto switch the ECU and light their buttons.
         /// </summary>
         [Fact]
         public void SwitchesFuelWithTheButtonsAndSpace()
@@ -69,7 +69,7 @@ namespace GalviVia.Tests.Jobs
         }
 
         /// <summary>
-        /// J15: with 8 cylinders a click on the second injector of a pair moves both through Off,
+        /// With 8 cylinders a click on the second injector of a pair moves both through Off,
         /// Petrol and Gas; the next pair stays on gas.
         /// </summary>
         [Fact]
@@ -104,7 +104,7 @@ namespace GalviVia.Tests.Jobs
         }
 
         /// <summary>
-        /// J16: the plots fill with live data; a new time base restarts them on its range and the
+        /// The plots fill with live data; a new time base restarts them on its range and the
         /// temperature option drops the reducer series; with all four plots minimized, one
         /// maximized and restored brings them all back.
         /// </summary>
@@ -135,7 +135,7 @@ namespace GalviVia.Tests.Jobs
         }
 
         /// <summary>
-        /// J16: a leaf of the injector tree shows its own series (gas injector 2, not petrol
+        /// A leaf of the injector tree shows its own series (gas injector 2, not petrol
         /// injector 2), and the last checked injector cannot be unchecked.
         /// </summary>
         [Fact]

@@ -45,7 +45,7 @@ namespace GalviVia.Tests.Jobs
         }
 
         /// <summary>
-        /// J33: from the standard map to the simple one, "rewrite values" asks and carries the
+        /// From the standard map to the simple one, "rewrite values" asks and carries the
         /// first cell over into the slope; the ECU gets the new type and value.
         /// </summary>
         [Fact]
@@ -75,7 +75,7 @@ namespace GalviVia.Tests.Jobs
         }
 
         /// <summary>
-        /// J34: the simple map value reaches the ECU; a value over the limit is stored as the limit.
+        /// The simple map value reaches the ECU; a value over the limit is stored as the limit.
         /// </summary>
         [Fact]
         public void SimpleMapValueIsWrittenAndLimited()
@@ -97,7 +97,7 @@ namespace GalviVia.Tests.Jobs
         }
 
         /// <summary>
-        /// J35: +5 on two selected cells (one saturating at the limit) and Enter with a typed value
+        /// +5 on two selected cells (one saturating at the limit) and Enter with a typed value
         /// reach the ECU's standard map.
         /// </summary>
         [Fact]
@@ -136,7 +136,7 @@ namespace GalviVia.Tests.Jobs
         }
 
         /// <summary>
-        /// J36: -5 on two selected cells (one saturating at the minimum) and Enter with a typed
+        /// -5 on two selected cells (one saturating at the minimum) and Enter with a typed
         /// value reach the ECU's advanced map, each in its own rpm column and injection-time row.
         /// </summary>
         [Fact]
@@ -176,7 +176,7 @@ namespace GalviVia.Tests.Jobs
         }
 
         /// <summary>
-        /// J37: an rpm point set to its maximum lifts the next one only up to that maximum; the
+        /// An rpm point set to its maximum lifts the next one only up to that maximum; the
         /// "long injections" preset with one injection time typed below its neighbour (moved just
         /// above it) reaches the ECU's characteristic points and the map headers.
         /// </summary>
@@ -219,7 +219,7 @@ namespace GalviVia.Tests.Jobs
             });
         }
         /// <summary>
-        /// J38: started off idle the autoadaptation waits with its hint; at idle it measures the
+        /// Started off idle the autoadaptation waits with its hint; at idle it measures the
         /// petrol reference and every gas iteration in full, writes the result and ends on petrol.
         /// </summary>
         [Fact]
@@ -263,7 +263,7 @@ namespace GalviVia.Tests.Jobs
         }
 
         /// <summary>
-        /// J38: a running autoadaptation stops once the stop is confirmed, says so and leaves the
+        /// A running autoadaptation stops once the stop is confirmed, says so and leaves the
         /// car on petrol.
         /// </summary>
         [Fact]
@@ -304,7 +304,7 @@ namespace GalviVia.Tests.Jobs
         }
 
         /// <summary>
-        /// J39: the vacuum map collects gas and petrol points from the adapter's vacuum reading;
+        /// The vacuum map collects gas and petrol points from the adapter's vacuum reading;
         /// the correction is refused before it is computed, then written to the ECU's standard
         /// map; the petrol and gas points can be cleared.
         /// </summary>
@@ -352,7 +352,7 @@ namespace GalviVia.Tests.Jobs
         }
 
         /// <summary>
-        /// J40: OBD fuel-trim mapping is refused on petrol; on gas it moves the standard map
+        /// OBD fuel-trim mapping is refused on petrol; on gas it moves the standard map
         /// cells by the car's trims until it is stopped.
         /// </summary>
         [Fact]
@@ -392,7 +392,7 @@ namespace GalviVia.Tests.Jobs
         }
 
         /// <summary>
-        /// J41: the driver CPU mapping starts only on a SecEco unit; there, with mapping enabled,
+        /// The driver CPU mapping starts only on a SecEco unit; there, with mapping enabled,
         /// the ECU's petrol points are plotted, deleted on request, and each run is appended to
         /// "Dane mapowania.txt"; the picture button shows 1.gif.
         /// </summary>

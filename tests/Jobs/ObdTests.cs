@@ -35,7 +35,7 @@ namespace GalviVia.Tests.Jobs
         private static readonly string[] CarCodes = { "System too Lean (Bank 1)", "Catalyst System Efficiency Below Threshold (Bank 1)" };
 
         /// <summary>
-        /// J45: at connect the adapter is found; unsupported PIDs are disabled, the VIN and the
+        /// At connect the adapter is found; unsupported PIDs are disabled, the VIN and the
         /// trouble codes (with their texts) shown and the live readings started.
         /// </summary>
         [Fact]
@@ -55,7 +55,7 @@ namespace GalviVia.Tests.Jobs
         }
 
         /// <summary>
-        /// J45, the ECU's own OBD: with no adapter answering, connecting falls back to hard OBD,
+        /// The ECU's own OBD: with no adapter answering, connecting falls back to hard OBD,
         /// which finds KWP 2000 fast and shows the fuel trims the ECU's frame carries (the
         /// stand-in's long-term trim is 1 % on petrol and 4 % on gas).
         /// </summary>
@@ -82,7 +82,7 @@ namespace GalviVia.Tests.Jobs
         }
 
         /// <summary>
-        /// J46: forced while the interface is connected, a protocol the car speaks connects and is
+        /// Forced while the interface is connected, a protocol the car speaks connects and is
         /// ticked, another does not; the J1850 items open the detection as their siblings do (the
         /// form refuses both protocols).
         /// </summary>
@@ -109,7 +109,7 @@ namespace GalviVia.Tests.Jobs
         }
 
         /// <summary>
-        /// J47: ticking a PID reads it, its value follows the engine, unticking stops it; an
+        /// Ticking a PID reads it, its value follows the engine, unticking stops it; an
         /// unsupported PID never enters the queue.
         /// </summary>
         [Fact]
@@ -142,7 +142,7 @@ namespace GalviVia.Tests.Jobs
         }
 
         /// <summary>
-        /// J48, J49: Read errors lists the car's codes with their texts; Clear errors clears them
+        /// Read errors lists the car's codes with their texts; Clear errors clears them
         /// and reads back an empty list.
         /// </summary>
         [Fact]
@@ -171,7 +171,7 @@ namespace GalviVia.Tests.Jobs
         }
 
         /// <summary>
-        /// J50: double-clicking a trouble code opens its freeze frame with the frame's values.
+        /// Double-clicking a trouble code opens its freeze frame with the frame's values.
         /// </summary>
         [Fact]
         public void DoubleClickingACodeShowsItsFreezeFrame()

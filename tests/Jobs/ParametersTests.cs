@@ -14,7 +14,7 @@ namespace GalviVia.Tests.Jobs
     public class ParametersTests
     {
         /// <summary>
-        /// J17, J18, J22, J23: each control's handler writes the ECU at once; the next connect
+        /// Each control's handler writes the ECU at once; the next connect
         /// fills the tab from what the ECU holds (rpm kept across an ignition change, probe gauge
         /// hidden until a probe is chosen).
         /// </summary>
@@ -94,7 +94,7 @@ namespace GalviVia.Tests.Jobs
         }
 
         /// <summary>
-        /// J19, J20, J21: the custom entries open their dialogs; OK writes the dialog's values
+        /// The custom entries open their dialogs; OK writes the dialog's values
         /// (the level sensor dialog shows the live level first, the pre-heating dialog the
         /// temperature below a high switch temperature), Cancel writes nothing.
         /// </summary>
