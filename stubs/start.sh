@@ -11,14 +11,14 @@ root="$(cd "$(dirname "$0")/.." && pwd)"
 port="${ECU_PORT:-/dev/ttyUSB0}"
 lib="$root/stubs/ptyioctl/bin/libptyioctl.so"
 standin="$root/stubs/EcuStandIn/bin/Debug/net48/EcuStandIn.exe"
-app="$root/002_GalviVia/bin/Debug/net48/GalviVia.exe"
+app="$root/GalviVia/bin/Debug/net48/GalviVia.exe"
 
 if [ ! -f "$lib" ]; then
   mkdir -p "$(dirname "$lib")"
   gcc -shared -fPIC -O2 -o "$lib" "$root/stubs/ptyioctl/ptyioctl.c" -ldl
 fi
 [ -f "$standin" ] || dotnet build -nologo -v q "$root/stubs/EcuStandIn/EcuStandIn.csproj"
-[ -f "$app" ] || dotnet build -nologo -v q "$root/002_GalviVia/GalviVia.csproj"
+[ -f "$app" ] || dotnet build -nologo -v q "$root/GalviVia/GalviVia.csproj"
 
 work="$(mktemp -d)"
 pids=()
