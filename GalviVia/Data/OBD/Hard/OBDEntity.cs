@@ -435,9 +435,7 @@ namespace GalviVia.Data.OBD.Hard
                 if (data.Length == 1)
                 {
                     result = true;
-                    // 128 is treated as zero trim. Example: 192 gives (64)*100/128 = 50; 0 gives
-                    // -100.
-                    return ((float)data[0] - 128.0f) * 100.0f / 128.0f;
+                    return Interface.PIDDataConversions.Correction(data[0]);
                 }
             }
             result = false;
@@ -453,7 +451,7 @@ namespace GalviVia.Data.OBD.Hard
                 if (data.Length == 1)
                 {
                     result = true;
-                    return ((float)data[0] - 128.0f) * 100.0f / 128.0f;
+                    return Interface.PIDDataConversions.Correction(data[0]);
                 }
             }
             result = false;
@@ -469,7 +467,7 @@ namespace GalviVia.Data.OBD.Hard
                 if (data.Length == 1)
                 {
                     result = true;
-                    return ((float)data[0] - 128.0f) * 100.0f / 128.0f;
+                    return Interface.PIDDataConversions.Correction(data[0]);
                 }
             }
             result = false;
@@ -485,7 +483,7 @@ namespace GalviVia.Data.OBD.Hard
                 if (data.Length == 1)
                 {
                     result = true;
-                    return ((float)data[0] - 128.0f) * 100.0f / 128.0f;
+                    return Interface.PIDDataConversions.Correction(data[0]);
                 }
             }
             result = false;
@@ -634,21 +632,13 @@ namespace GalviVia.Data.OBD.Hard
                 byte[] data = pids[PIDCode.CommandedSecondaryAirStatus].GetData();
                 if (data.Length == 1)
                 {
-                    // Each branch tests one status bit; the lowest set bit decides the status.
-                    if (Convert.ToBoolean(data[0] & 0x01))
+                    // The lowest set status bit decides the status; a byte with none of the three
+                    // gives no result.
+                    string status = Interface.PIDDataConversions.CommandedSecondaryAirStatus(data[0]);
+                    if (status.Length > 0)
                     {
                         result = true;
-                        return "Upstream of catalytic converter";
-                    }
-                    else if (Convert.ToBoolean(data[0] & 0x02))
-                    {
-                        result = true;
-                        return "Downstream of catalytic converter";
-                    }
-                    else if (Convert.ToBoolean(data[0] & 0x04))
-                    {
-                        result = true;
-                        return "From the outside atmosphere or off";
+                        return status;
                     }
                 }
             }
@@ -666,7 +656,7 @@ namespace GalviVia.Data.OBD.Hard
                 {
                     // Example: a raw value of 180 gives 0.9 V. A second byte of 128 gives 0 %.
                     voltageValue = (float)data[0] * 0.005f;
-                    percentValue = ((float)data[1] - 128.0f) * 100.0f / 128.0f;
+                    percentValue = Interface.PIDDataConversions.Correction(data[1]);
                     return true;
                 }
             }
@@ -684,7 +674,7 @@ namespace GalviVia.Data.OBD.Hard
                 if (data.Length == 2)
                 {
                     voltageValue = (float)data[0] * 0.005f;
-                    percentValue = ((float)data[1] - 128.0f) * 100.0f / 128.0f;
+                    percentValue = Interface.PIDDataConversions.Correction(data[1]);
                     return true;
                 }
             }
@@ -702,7 +692,7 @@ namespace GalviVia.Data.OBD.Hard
                 if (data.Length == 2)
                 {
                     voltageValue = (float)data[0] * 0.005f;
-                    percentValue = ((float)data[1] - 128.0f) * 100.0f / 128.0f;
+                    percentValue = Interface.PIDDataConversions.Correction(data[1]);
                     return true;
                 }
             }
@@ -720,7 +710,7 @@ namespace GalviVia.Data.OBD.Hard
                 if (data.Length == 2)
                 {
                     voltageValue = (float)data[0] * 0.005f;
-                    percentValue = ((float)data[1] - 128.0f) * 100.0f / 128.0f;
+                    percentValue = Interface.PIDDataConversions.Correction(data[1]);
                     return true;
                 }
             }
@@ -738,7 +728,7 @@ namespace GalviVia.Data.OBD.Hard
                 if (data.Length == 2)
                 {
                     voltageValue = (float)data[0] * 0.005f;
-                    percentValue = ((float)data[1] - 128.0f) * 100.0f / 128.0f;
+                    percentValue = Interface.PIDDataConversions.Correction(data[1]);
                     return true;
                 }
             }
@@ -756,7 +746,7 @@ namespace GalviVia.Data.OBD.Hard
                 if (data.Length == 2)
                 {
                     voltageValue = (float)data[0] * 0.005f;
-                    percentValue = ((float)data[1] - 128.0f) * 100.0f / 128.0f;
+                    percentValue = Interface.PIDDataConversions.Correction(data[1]);
                     return true;
                 }
             }
@@ -774,7 +764,7 @@ namespace GalviVia.Data.OBD.Hard
                 if (data.Length == 2)
                 {
                     voltageValue = (float)data[0] * 0.005f;
-                    percentValue = ((float)data[1] - 128.0f) * 100.0f / 128.0f;
+                    percentValue = Interface.PIDDataConversions.Correction(data[1]);
                     return true;
                 }
             }
@@ -792,7 +782,7 @@ namespace GalviVia.Data.OBD.Hard
                 if (data.Length == 2)
                 {
                     voltageValue = (float)data[0] * 0.005f;
-                    percentValue = ((float)data[1] - 128.0f) * 100.0f / 128.0f;
+                    percentValue = Interface.PIDDataConversions.Correction(data[1]);
                     return true;
                 }
             }
