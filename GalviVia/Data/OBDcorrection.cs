@@ -11,7 +11,6 @@ namespace GalviVia.Data
     private List<Double>[] measureList;
     private int[] updatesCount;
     private int maxCount = 600;
-    private int priv_n;
     private int[] cellIterCount;
     private int iter_weakning = 4;
     public OBDcorrection()
@@ -52,17 +51,15 @@ namespace GalviVia.Data
         score /= x;
         list.RemoveAt(0);
         cellIterCount[currentCell] += 1;
-        priv_n = cellIterCount[currentCell];
       }
       else
       {
         score = list[list.Count - 1];
         cellIterCount[currentCell] = iter_weakning - 1;
-        priv_n = cellIterCount[currentCell];
       }
       // The divisor grows by one every four full-window updates, damping later corrections; it
       // starts at 5 and reaches 6 after four more.
-      score += (longCorrection + shortCorrection) / (5 + priv_n/iter_weakning);
+      score += (longCorrection + shortCorrection) / (5 + cellIterCount[currentCell]/iter_weakning);
       list.Add(score);
       updatesCount[currentCell] += 1;
     }
