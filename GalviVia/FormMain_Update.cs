@@ -444,7 +444,7 @@ namespace GalviVia
 					// to the catalogue min and max. The nozzle value is offset by the lower bound
 					// before it is divided by this width.
 					num = (injector.NozzleMaximum - eeprom.Injectors[eeprom.RodzajWtryskiwaczy - 1].NozzleMinimum) / 2f;
-					this.linearScaleComponent2.Value = (visualization.NozzleValue() - (eeprom.Injectors[eeprom.RodzajWtryskiwaczy - 1].NozzleMinimum - num)) / (eeprom.Injectors[eeprom.RodzajWtryskiwaczy - 1].NozzleMaximum + num - (eeprom.Injectors[eeprom.RodzajWtryskiwaczy - 1].NozzleMinimum - num)) * 100;
+					this.linearScaleComponent2.Value = (visualization.NozzleValue() - (injector.NozzleMinimum - num)) / (injector.NozzleMaximum + num - (injector.NozzleMinimum - num)) * 100;
 					if (this.linearScaleComponent2.Value < 25)
 					{
 						this.labelNozzleStatus.ForeColor = Color.Red;
