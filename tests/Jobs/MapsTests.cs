@@ -192,11 +192,12 @@ namespace GalviVia.Tests.Jobs
 
                 main.Answer = dialog =>
                 {
-                    var fifthRpm = Field<System.Collections.Generic.List<NumericUpDown>>(dialog, "MapXPoints")[4];
+                    var rpmPoints = Field<System.Collections.Generic.List<NumericUpDown>>(dialog, "MapXPoints");
+                    var fifthRpm = rpmPoints[4];
                     fifthRpm.Value = fifthRpm.Maximum;
                     dialog.GetType().GetMethod("NumericUpDownMapXValidated", BindingFlags.Instance | BindingFlags.NonPublic)
                         .Invoke(dialog, new object[] { fifthRpm, EventArgs.Empty });
-                    Assert.Equal(fifthRpm.Maximum, Field<System.Collections.Generic.List<NumericUpDown>>(dialog, "MapXPoints")[5].Value);
+                    Assert.Equal(fifthRpm.Maximum, rpmPoints[5].Value);
                     dialog.GetType().GetMethod("buttonLongInjectionsSetting_Click", BindingFlags.Instance | BindingFlags.NonPublic)
                         .Invoke(dialog, new object[] { null, EventArgs.Empty });
                     var fourth = Field<System.Collections.Generic.List<NumericUpDown>>(dialog, "MapYPoints")[4];
