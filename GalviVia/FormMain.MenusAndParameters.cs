@@ -560,9 +560,16 @@ namespace GalviVia
 
         private void textBoxNewFunction_Leave(object sender, EventArgs e)
         {
-            // Convert.ToUInt16 throws FormatException on empty or non-numeric text, and
-            // OverflowException when the value is outside 0–65535.
-            this.eeprom.UstawieniaZaawMocno = Convert.ToUInt16(this.textBoxNewFunction.Text);
+            // Text that is not a number in 0–65535 is not written; the box shows the value kept.
+            ushort value;
+            if (ushort.TryParse(this.textBoxNewFunction.Text, out value))
+            {
+                this.eeprom.UstawieniaZaawMocno = value;
+            }
+            else
+            {
+                this.textBoxNewFunction.Text = this.eeprom.UstawieniaZaawMocno.ToString();
+            }
         }
 
         private void comboBoxFuelKind_SelectionChangeCommitted(object sender, EventArgs e)

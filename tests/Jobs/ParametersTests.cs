@@ -16,7 +16,7 @@ namespace GalviVia.Tests.Jobs
         /// <summary>
         /// Each control's handler writes the ECU at once; the next connect
         /// fills the tab from what the ECU holds (rpm kept across an ignition change, probe gauge
-        /// hidden until a probe is chosen).
+        /// hidden until a probe is chosen). New-function text that is no number is not written.
         /// </summary>
         [Fact]
         public void ParametersTabIsWrittenAndShownOnTheNextConnect()
@@ -29,6 +29,9 @@ namespace GalviVia.Tests.Jobs
                     Pick(main, "comboBoxTurnSignal", 2);
                     main.Get<TextBox>("textBoxNewFunction").Text = "77";
                     main.Click("textBoxNewFunction_Leave");
+                    main.Get<TextBox>("textBoxNewFunction").Text = "abc";
+                    main.Click("textBoxNewFunction_Leave");
+                    Assert.Equal("77", main.Get<TextBox>("textBoxNewFunction").Text);
                     Pick(main, "comboBoxFuelKind", 1);
                     Pick(main, "comboBoxRegUnderpressure", 1);
                     Assert.False(main.Get<Control>("gaugeControlLambda2").Visible);
