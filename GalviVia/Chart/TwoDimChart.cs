@@ -411,8 +411,8 @@ namespace GalviVia.Chart
 
         public Bitmap Chart
         {
-            // Throws before the first DrawChart, while chart is still null.
-            get { return (Bitmap)chart.Clone(); }
+            // Null before the first frame is drawn (a hidden or zero-sized chart draws none).
+            get { return chart == null ? null : (Bitmap)chart.Clone(); }
         }
         public Size ChartSize
         {

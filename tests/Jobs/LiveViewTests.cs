@@ -6,6 +6,7 @@ using DevExpress.XtraGauges.Win.Gauges.Digital;
 using DevExpress.XtraGauges.Win.Gauges.Linear;
 using DevExpress.XtraTab;
 using GalviVia.Chart;
+using GalviVia.Communication.PortCommunication;
 using GalviVia.Data.DataOperations;
 using GalviVia.Data.Errors;
 using GalviVia.Tests.Ecu;
@@ -106,7 +107,8 @@ namespace GalviVia.Tests.Jobs
         /// <summary>
         /// The plots fill with live data; a new time base restarts them on its range and the
         /// temperature option drops the reducer series; with all four plots minimized, one
-        /// maximized and restored brings them all back.
+        /// maximized and restored brings them all back. A plot minimized before the ECU is
+        /// connected has no frame yet, and the others still draw.
         /// </summary>
         [Fact]
         public void OscilloscopesDrawLiveDataOnTheChosenTimeBase()
@@ -132,6 +134,13 @@ namespace GalviVia.Tests.Jobs
                 main.Click("buttonOscPressureMaximize_Click");
                 Assert.True(main.Get<Oscilloscope>("injectorsOscilloscope").Visible);
             });
+            MainWindow.Run(main =>
+            {
+                main.Get<XtraTabControl>("tabControl").SelectedTabPage = main.Get<XtraTabPage>("tabPageOscilloscopes");
+                main.Click("buttonOscPressureMinimize_Click");
+                main.Invoke("MenuPortItemClick", new ToolStripMenuItem(PortSettings.PortName), EventArgs.Empty);
+                Assert.True(main.Pump(() => main.Get<PictureBox>("pictureBoxOscRevolutions").Image != null));
+            }, connect: false);
         }
 
         /// <summary>
